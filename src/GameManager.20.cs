@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using System.Numerics;
 using UnityEngine.Analytics;
-using UnityEngine.Advertisements;
+using UnityEngine.Advertisements; using Vector3 = UnityEngine.Vector3; using Vector2 = UnityEngine.Vector2;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using UnityEngine;
 using System.Numerics;
-using UnityEngine.UI;
+using UnityEngine.UI; using Vector3 = UnityEngine.Vector3; using Quaternion = UnityEngine.Quaternion;
 
 
 public partial class GameManager : MonoBehaviour

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 using System.Numerics;
-using Prime31;
+using Prime31; using Vector3 = UnityEngine.Vector3;
 
 
 public partial class GameManager :  MonoBehaviour {

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using UnityEngine.Advertisements;
 using System;
-using System.Numerics;
+using System.Numerics; using Vector3 = UnityEngine.Vector3; using Quaternion = UnityEngine.Quaternion;
 
 public partial class GameManager : MonoBehaviour {
 

@@ -6,7 +6,7 @@ using UnityEngine.Advertisements;
 using System.Net.Sockets;
 using UnityEngine.Networking;
 using System.IO.Compression;
-using UnityEngine.Analytics;
+using UnityEngine.Analytics; using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour {
 

@@ -7,47 +7,12 @@ using UnityEngine;
 public partial class GameManager : MonoBehaviour
 {
 
-    public GameObject fbi;
-    public GameObject fbiScene1;
-    public GameObject fbiScene2;
-    public GameObject fbiScene3;
-    public GameObject fbiRedBtn;
-    public GameObject fbiGreenBtn;
-    public GameObject fbiGreen;
-    public GameObject fbiclaimReward;
-    public GameObject FBIwaitPopUp;
-    public GameObject RewardfbiReduced;
-    public GameObject RewardfbiDouble;
-
-    BigInteger tempmynumber46;
-    BigInteger tempmynumber47;
-    BigInteger tempmynumber48;
-    BigInteger tempmynumber49;
-    BigInteger tempmynumber50;
-    BigInteger tempmynumber51;
-    BigInteger tempmynumber52;
-    BigInteger tempmynumber53;
 
 
-    int gamescore = 0;
-    int fbiCardvalue = 0;
-    public UILabel greenLabel;
-    public UILabel redLabel;
-    public UILabel wildcardLabel;
-    public UILabel fbiclaimRewardlabel;
-    public UILabel gameScoreLabel;
-    public UILabel TerritoryCustmLabel;
-    public UILabel ReputationCustmLabel;
-    public UILabel OperationsCustmLabel;
 
-    public GameObject[] TeritoryNormalObject;
-    public GameObject[] ReputationNormalObject;
-    public GameObject[] OperationsNormalObject;
 
-    public UISprite[] fbicards;
 
-    bool fbiearthReducedbool = false;
-    bool fbiearthDoublebool = false;
+
 
     /// <summary>
     /// Only hides the pop-up; once it is hidden the card click handlers accept input again.

@@ -5,20 +5,8 @@ using System;
 
 public partial class GameManager : MonoBehaviour
 {
-	public GameObject Reputation;
-	public GameObject storePopUp;
-	public GameObject missionPopup;
 
-	BigInteger mynumber;
-	int gamescore;
-	public UILabel gameScoreLabel;
-	public UILabel missionPopupLabel;
 	
-	public UILabel[] reputationLevel;
-	public UILabel[] reputationPrice;
-	public UILabel[] reputationBenifit;
-	public UISprite[] reputationTransperntBox;
-	public UISprite[] reputationLock;
 
 	/// <summary>
 	/// Advances reputation tier 2 by one level per call; the saved "LocalHippyClick" value (0, 1 or

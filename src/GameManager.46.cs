@@ -30,11 +30,11 @@ public partial class GameManager : MonoBehaviour
 					// ones by Calculations.
 					if (PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
-						gameScoreLabel.text = "$ " + GameManager.CalculationBelow(PlayerPrefs.GetString("gamescore"));
+						gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
 					}
 					else
 					{
-						gameScoreLabel.text = "$ " + GameManager.Calculations(PlayerPrefs.GetString("gamescore"));
+						gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
 					}
 					PlayerPrefs.SetString("reputationLevel5", "1");
 					reputationLevel[5].text = PlayerPrefs.GetString("reputationLevel5");
@@ -49,7 +49,7 @@ public partial class GameManager : MonoBehaviour
 					var intermediate = (BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5")) * 2);
 					PlayerPrefs.SetString("reputationPrice5", intermediate.ToString());
 
-					reputationPrice[5].text = GameManager.Calculations(PlayerPrefs.GetString("reputationPrice5"));
+					reputationPrice[5].text = Calculations(PlayerPrefs.GetString("reputationPrice5"));
 					PlayerPrefs.SetString("reputationBenifit5", "20OK");
 					// bongBarValue0 from 1 to 4 adds a bonus of 5, 10, 15 or 20 percent to the
 					// benefit text. Any other value shows no bonus.
@@ -164,11 +164,11 @@ public partial class GameManager : MonoBehaviour
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					if (PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
-						gameScoreLabel.text = "$ " + GameManager.CalculationBelow(PlayerPrefs.GetString("gamescore"));
+						gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
 					}
 					else
 					{
-						gameScoreLabel.text = "$ " + GameManager.Calculations(PlayerPrefs.GetString("gamescore"));
+						gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
 					}
 
 					PlayerPrefs.SetString("reputationLevel5", "2");
@@ -185,7 +185,7 @@ public partial class GameManager : MonoBehaviour
 					BigInteger dt = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5")), BigInteger.Parse("25"));
 					BigInteger mk = BigInteger.Divide(dt, BigInteger.Parse("10"));
 					PlayerPrefs.SetString("reputationPrice5", mk.ToString());
-					reputationPrice[5].text = GameManager.Calculations(PlayerPrefs.GetString("reputationPrice5"));
+					reputationPrice[5].text = Calculations(PlayerPrefs.GetString("reputationPrice5"));
 					PlayerPrefs.SetString("reputationBenifit5", "500K");
 					if (PlayerPrefs.GetInt("bongBarValue0") == 4)
 					{
@@ -269,11 +269,11 @@ public partial class GameManager : MonoBehaviour
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					if (PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
-						gameScoreLabel.text = "$ " + GameManager.CalculationBelow(PlayerPrefs.GetString("gamescore"));
+						gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
 					}
 					else
 					{
-						gameScoreLabel.text = "$ " + GameManager.Calculations(PlayerPrefs.GetString("gamescore"));
+						gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
 					}
 
 					PlayerPrefs.SetString("reputationLevel5", "3");
@@ -369,7 +369,7 @@ public partial class GameManager : MonoBehaviour
 					// Parse throws. Parsing and writing it back also normalises its text form.
 					BigInteger rm = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice6"));
 					PlayerPrefs.SetString("reputationPrice6", rm.ToString());
-					reputationPrice[6].text = GameManager.Calculations(PlayerPrefs.GetString("reputationPrice6"));
+					reputationPrice[6].text = Calculations(PlayerPrefs.GetString("reputationPrice6"));
 					PlayerPrefs.SetString("reputationBenifit6", "1M");
 					if (PlayerPrefs.GetInt("bongBarValue0") == 4)
 					{

@@ -7,18 +7,6 @@ using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject Reputation;
-    public GameObject storePopUp;
-    public GameObject missionPopup;
-    BigInteger mynumber;
-    int gamescore;
-    public UILabel gameScoreLabel;
-    public UILabel missionPopupLabel;
-    public UILabel[] reputationLevel;
-    public UILabel[] reputationPrice;
-    public UILabel[] reputationBenifit;
-    public UISprite[] reputationTransperntBox;
-    public UISprite[] reputationLock;
     /// <summary>
     /// Buys the next of three steps of reputation upgrade 24. The step comes from the saved counter
     /// "DopePeddlerClick": 0 buys level 1, 1 buys level 2, 2 buys level 3. Nothing happens unless

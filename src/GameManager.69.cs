@@ -8,19 +8,17 @@ using System.Numerics;
 /// GameObject fields, so the popups are normally wired in the Inspector rather than looked up at
 /// runtime.
 /// </summary>
-public class GameManager : MonoBehaviour
+public partial class GameManager : MonoBehaviour
 {
 
     /// <summary>
     /// Must be assigned before resetgamepopUpClose runs, since calling SetActive through an
     /// unassigned reference throws.
     /// </summary>
-    public GameObject resetgamepopUp;
     /// <summary>
     /// Same rule for resetgamepopCheatUpClose. The two popups are independent, so closing one
     /// leaves the other as it was.
     /// </summary>
-    public GameObject resetgameCheatdeathpopUp;
     #region Creating a Method For Popup Display
     /// <summary>
     /// Public and parameterless so it can be bound to a Button OnClick event in the Inspector. It
@@ -44,7 +42,6 @@ public class GameManager : MonoBehaviour
     /// Holds the length of the last input as a BigInteger. Every call overwrites it, so it carries
     /// no meaning between calls.
     /// </summary>
-    BigInteger calculatedvalueBelow;
     /// <summary>
     /// Inserts one thousands separator for inputs of 4 to 6 characters, so "12345" becomes
     /// "12,345". It works on character count alone, so the input is expected to be plain digits
@@ -100,7 +97,6 @@ public class GameManager : MonoBehaviour
     /// <summary>
     /// Like calculatedvalueBelow, this is only a per-call scratch value for the input length.
     /// </summary>
-    BigInteger calculatedvalue;
     /// <summary>
     /// Shortens a digit string to a suffixed form chosen by its length alone. Each suffix covers
     /// three lengths, starting with K at 4 to 6 characters, and the suffix index is (length - 1) /

@@ -13,7 +13,7 @@ using UnityEngine.SceneManagement;
 #if UNITY_EDITOR
 using UnityEditor;
 #endif
-using UnityEngine.Advertisements;
+using UnityEngine.Advertisements; using Vector3 = UnityEngine.Vector3; using Quaternion = UnityEngine.Quaternion;
 public partial class GameManager : MonoBehaviour
 {
     public void commonlabelterrotriesvalues()

@@ -11,54 +11,19 @@ using Prime31;
 /// serialized reference used in Awake must be assigned, because an unassigned one throws and stops
 /// the rest of Awake.
 /// </summary>
-public class GameManager : MonoBehaviour
+public partial class GameManager : MonoBehaviour
 {
 
     /// <summary>
     /// The last GameManager to run Awake becomes the instance. No duplicate check is made, so a
     /// second copy in a scene replaces the first.
     /// </summary>
-    public static GameManager instance;
-
-    public Camera mycamera;
-    public GameObject mainPanelObject;
-    public GameObject earthObject;
-    public GameObject mainPanelObjectone;
-    public GameObject mainPanelObjecttwo;
-    public GameObject mainMenu;
-    public GameObject weedpacket;
-    public GameObject bottom;
-    public GameObject tutorial;
-    public GameObject tutorialHand;
-    public GameObject autoClickLife;
-    public GameObject autoClickLifeOn;
-    public GameObject autoClickLifeOff;
-    public GameObject specialDealObject;
-    public GameObject customizeIcon;
-    public GameObject territoryIcon;
-    public GameObject reputationIcon;
-    public GameObject operationIcon;
-    public GameObject storeIcon;
-
-    public GameObject prestigeIcon;
-    public GameObject magicBallIconIcon;
-    public GameObject territoryIconTUT;
-    public GameObject reputationIconTUT;
-    public GameObject luckySpinPopup;
-    public GameObject earthediticonTUT2;
-    public GameObject earthediticonTUT3;
-    public GameObject earthediticonTUT4;
-    public GameObject earthediticonTUT5;
-    public GameObject earthediticon;
-
-    public GameObject missionsIcon;
-    private bool territoryBool;
-    private bool reputationBool;
-    private bool operationBool;
 
 
 
-    public AudioSource BgAudio;
+
+
+
     private void Awake()
     {
         instance = this;

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using Prime31;
-using System.Numerics;
+using System.Numerics; using Vector3 = UnityEngine.Vector3; using Quaternion = UnityEngine.Quaternion;
 public partial class GameManager : MonoBehaviour {
 
  /// <summary>

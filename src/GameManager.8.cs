@@ -18,7 +18,7 @@ using UnityEngine.Advertisements;
 using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Random = UnityEngine.Random;
+using Random = UnityEngine.Random; using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,7 +1,7 @@
 using System.Numerics;
 using Prime31;
 using UnityEngine;
-using UnityEngine.Analytics;
+using UnityEngine.Analytics; using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Numerics;
  using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
+using UnityEngine.UI; using Vector3 = UnityEngine.Vector3;
 
 /// <summary>
 /// Spins the wheel to a randomly chosen slot, then credits that slot's amount to the saved totals.

@@ -1,0 +1,30 @@
+// Namespaces that the game's files import and use nothing from (Unity's modules and the SDKs and
+// assets named below). Each holds one internal type only so that its `using` line still resolves.
+namespace UnityEngine.UI { internal static class Imported { } }
+namespace UnityEngine.UI.Extensions { internal static class Imported { } }
+namespace UnityEngine.SceneManagement { internal static class Imported { } }
+namespace UnityEngine.Networking { internal static class Imported { } }
+namespace UnityEngine.EventSystems { internal static class Imported { } }
+namespace UnityEngine.SocialPlatforms { internal static class Imported { } }
+namespace UnityEngine.SocialPlatforms.Impl { internal static class Imported { } }
+namespace UnityEngine.SocialPlatforms.GameCenter { internal static class Imported { } }
+namespace UnityEngine.Events { internal static class Imported { } }
+namespace UnityEngine.Serialization { internal static class Imported { } }
+namespace UnityEngine.Audio { internal static class Imported { } }
+namespace Prime31.ZestKit { internal static class Imported { } }
+namespace Prime31.TransitionKit { internal static class Imported { } }
+namespace Prime31.ModalDialog { internal static class Imported { } }
+namespace P31 { internal static class Imported { } }
+namespace P31RestKit { internal static class Imported { } }
+namespace RDG { internal static class Imported { } }
+namespace GooglePlayGames { internal static class Imported { } }
+namespace GooglePlayGames.BasicApi { internal static class Imported { } }
+namespace VoxelBusters.NativePlugins { internal static class Imported { } }
+namespace TMPro { internal static class Imported { } }
+namespace SimpleJSON { internal static class Imported { } }
+namespace LitJson { internal static class Imported { } }
+namespace I2.Loc { internal static class Imported { } }
+namespace Facebook.Unity { internal static class Imported { } }
+namespace DigitalRuby.SoundManagerNamespace { internal static class Imported { } }
+namespace DG.Tweening { internal static class Imported { } }
+namespace Chartboost { internal static class Imported { } }
