@@ -107,7 +107,7 @@ namespace UnityEngine
 
         internal static void Register(Component c)
         {
-            if (!(c is MonoBehaviour mb)) return;
+            if (!(c is MonoBehaviour mb) || c.gameObject.isPrefab) return;
             behaviours.Add(mb);
             if (Loaded && mb.gameObject.activeInHierarchy)
             {

@@ -4,6 +4,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -17,7 +19,7 @@ namespace UnityEngine
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             GameObject source = original as GameObject ?? (original as Component)?.gameObject;
-            GameObject copy = new GameObject(source.name + "(Clone)", false);
+            GameObject copy = new GameObject(source.name + "(Clone)");
             copy.activeSelf = source.activeSelf;
             foreach (Component c in source.components)
             {
@@ -26,6 +28,18 @@ namespace UnityEngine
                 clone.gameObject = copy;
                 if (clone is MonoBehaviour mb) mb.ResetEngineState();
                 copy.components.Add(clone);
+            }
+            // References the prefab's scripts hold to its own components point at the copy's, as in Unity.
+            for (int i = 1; i < copy.components.Count; i++)
+            {
+                for (Type t = copy.components[i].GetType(); t != typeof(Component); t = t.BaseType)
+                {
+                    foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    {
+                        if (f.GetValue(copy.components[i]) is Component own && own.gameObject == source)
+                            f.SetValue(copy.components[i], copy.components[source.components.IndexOf(own)]);
+                    }
+                }
             }
             copy.transform.position = position;
             foreach (Component c in copy.components) Engine.Register(c);
@@ -56,9 +70,7 @@ namespace UnityEngine
     {
         internal readonly List<Component> components = new List<Component>();
 
-        public GameObject(string name) : this(name, true) { }
-
-        internal GameObject(string name, bool register)
+        public GameObject(string name)
         {
             this.name = name;
             transform = new Transform { gameObject = this };
@@ -70,6 +82,9 @@ namespace UnityEngine
         public GameObject gameObject => this;
 
         public bool activeSelf { get; internal set; } = true;
+
+        /// <summary>A prefab: an asset outside the scene, whose scripts run only in its copies.</summary>
+        public bool isPrefab { get; set; }
 
         public bool activeInHierarchy => activeSelf && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
@@ -84,6 +99,15 @@ namespace UnityEngine
         public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
 
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
+
+        /// <summary>The component of that type if the object holds one; nothing is made.</summary>
+        public bool TryGetComponent<T>(out T component)
+        {
+            component = components.OfType<T>().FirstOrDefault();
+            return component != null;
+        }
+
+        public T[] GetComponents<T>() => components.OfType<T>().ToArray();
 
         /// <summary>
         /// The component of that type; an engine or NGUI component that the scene would have held
