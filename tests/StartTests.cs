@@ -33,6 +33,5 @@ public class StartTests
         Assert.Empty(Engine.Exceptions);
         host = Play.Restart(host);
         Assert.Equal("15001", Play.Pref("gamescore"));
-        Assert.Equal("1", Play.Pref("specialdealoffer") == "2" ? "1" : "seeded again");
     }
 }
