@@ -68,7 +68,7 @@ namespace UnityEngine
             {
                 foreach (Invocation inv in mb.invocations.ToArray())
                 {
-                    while (!mb.destroyed && mb.invocations.Contains(inv) && inv.due <= Time.time)
+                    while (!mb.isDestroyed && mb.invocations.Contains(inv) && inv.due <= Time.time)
                     {
                         if (inv.repeat < 0f) mb.invocations.Remove(inv);
                         else inv.due += inv.repeat;
@@ -79,7 +79,7 @@ namespace UnityEngine
             foreach (Coroutine co in coroutines.ToArray())
                 if (coroutines.Contains(co) && Time.frameCount >= co.resumeFrame && Time.time >= co.resumeAt) Resume(co);
             Input.EndFrame();
-            behaviours.RemoveAll(mb => mb.destroyed);
+            behaviours.RemoveAll(mb => mb.isDestroyed);
         }
 
         static void StartPending()
@@ -94,7 +94,7 @@ namespace UnityEngine
             }
         }
 
-        static bool Live(MonoBehaviour mb) => !mb.destroyed && !mb.gameObject.destroyed;
+        static bool Live(MonoBehaviour mb) => !mb.isDestroyed && !mb.gameObject.isDestroyed;
 
         static bool Runs(MonoBehaviour mb) => Live(mb) && mb.enabled && mb.gameObject.activeInHierarchy;
 

@@ -13,7 +13,7 @@ namespace UnityEngine
     {
         public string name { get; set; }
 
-        internal bool destroyed;
+        internal bool isDestroyed;
 
         /// <summary>A copy of the prefab with a copy of each of its components.</summary>
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
@@ -49,11 +49,11 @@ namespace UnityEngine
         /// <summary>Removes a game object from the scene, or a component from its object.</summary>
         public static void Destroy(Object obj)
         {
-            if (obj == null || obj.destroyed) return;
-            obj.destroyed = true;
+            if (obj == null || obj.isDestroyed) return;
+            obj.isDestroyed = true;
             if (obj is GameObject go)
             {
-                foreach (Component c in go.components) c.destroyed = true;
+                foreach (Component c in go.components) c.isDestroyed = true;
                 foreach (Transform child in go.transform.children.ToArray()) Destroy(child.gameObject);
                 go.transform.parent = null;
             }
@@ -86,7 +86,7 @@ namespace UnityEngine
         /// <summary>A prefab: an asset outside the scene, whose scripts run only in its copies.</summary>
         public bool isPrefab { get; set; }
 
-        public bool activeInHierarchy => activeSelf && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
+        public bool activeInHierarchy => activeSelf && !isDestroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
         public void SetActive(bool value)
         {
