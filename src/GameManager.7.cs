@@ -546,6 +546,7 @@ public partial class GameManager : MonoBehaviour
         tutorial9.SetActive(false);
         tutorial10.SetActive(false);
         tutorial11.SetActive(false);
+        tutorialHand.SetActive(false);
 
         mainMenu.SetActive(true);
         weedpacket.SetActive(true);
@@ -554,6 +555,7 @@ public partial class GameManager : MonoBehaviour
         reputationBool = false;
         operationBool = false;
         PlayerPrefs.SetInt("didtutorialfinish", 1);
+        PlayerPrefs.SetInt("tutorialHand", 1);
         PlayerPrefs.SetInt("tutorialPopUpClick", 0);
     }
     public void normaltutorialNoClick()
