@@ -425,16 +425,14 @@ public partial class GameManager : MonoBehaviour {
 			if (AdMob.isRewardBasedAdReady ()) {
 				AdMob.showRewardBasedAd ();
 				// magicautoclick has already been incremented above, so the long timer fires on
-				// the tenth watch counted since the last reset. That path resets both counters to
-				// zero and sets magicballshow, which blocks both MagicBallClick and this method
-				// until the flag is cleared.
+				// the tenth watch counted since the last reset. That path sets magicballshow, which
+				// blocks both MagicBallClick and this method until the flag is cleared. The reward
+				// (rewardBasedAdRewardedUserEvent) still reads slot 10 and then resets both counters.
 				if (PlayerPrefs.GetInt ("magicautoclick") >= 10) {
 					CountDownTimer3.instance.counterValue = 5 * 60;
 					CountDownTimer3.instance.activatetimer = true;
 					PlayerPrefs.SetInt ("magicballshow", 1);
-					PlayerPrefs.SetInt ("magicautoclick", 0);
 
-					PlayerPrefs.SetInt ("magicautoclickonce", 0);
 					// The start time is stored as DateTime.ToBinary text, so whatever reads it
 					// back must use DateTime.FromBinary on the parsed long. The 300-second length
 					// is also saved, so a restart can rebuild the remaining time.

@@ -928,6 +928,7 @@ public partial class GameManager :MonoBehaviour
 			StartCoroutine( waitforadmob( 5 ) );
 		}
 		AdMob.requestRewardBasedAd( "YOUR_ADMOB_REWARDED_UNIT_ID_1", "YOUR_ADMOB_REWARDED_UNIT_ID_2" );
+		AdMob.rewardBasedAdRewardedEvent += rewardBasedAdRewardedUserEvent;
 
 		// This counts launches. The offer first appears on the second launch and then never again,
 		// because the one-time flag is set once it has been shown.
