@@ -13,7 +13,7 @@ namespace UnityEngine
         internal sealed class Invocation
         {
             public string method;
-            public float due;
+            public double due;
             public float repeat;
         }
 
@@ -68,7 +68,7 @@ namespace UnityEngine
             {
                 foreach (Invocation inv in mb.invocations.ToArray())
                 {
-                    while (!mb.isDestroyed && mb.invocations.Contains(inv) && inv.due <= Time.time)
+                    while (!mb.isDestroyed && mb.invocations.Contains(inv) && inv.due <= Time.now)
                     {
                         if (inv.repeat < 0f) mb.invocations.Remove(inv);
                         else inv.due += inv.repeat;
@@ -77,7 +77,7 @@ namespace UnityEngine
                 }
             }
             foreach (Coroutine co in coroutines.ToArray())
-                if (coroutines.Contains(co) && Time.frameCount >= co.resumeFrame && Time.time >= co.resumeAt) Resume(co);
+                if (coroutines.Contains(co) && Time.frameCount >= co.resumeFrame && Time.now >= co.resumeAt) Resume(co);
             Input.EndFrame();
             behaviours.RemoveAll(mb => mb.isDestroyed);
         }
@@ -166,7 +166,7 @@ namespace UnityEngine
 
         internal static void AddInvoke(MonoBehaviour mb, string method, float time, float repeat)
         {
-            mb.invocations.Add(new Invocation { method = method, due = Time.time + time, repeat = repeat });
+            mb.invocations.Add(new Invocation { method = method, due = Time.now + time, repeat = repeat });
         }
 
         /// <summary>Runs a coroutine on to its next yield and schedules the frame it waits for.</summary>
@@ -198,7 +198,7 @@ namespace UnityEngine
                     continue;
                 }
                 co.resumeFrame = Time.frameCount + 1;
-                co.resumeAt = yielded is WaitForSeconds wait ? Time.time + wait.seconds : 0f;
+                co.resumeAt = yielded is WaitForSeconds wait ? Time.now + wait.seconds : 0;
                 if (Live(co.owner)) coroutines.Add(co);
                 return;
             }

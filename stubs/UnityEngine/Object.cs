@@ -177,7 +177,7 @@ namespace UnityEngine
     public class Coroutine
     {
         internal readonly Stack<IEnumerator> frames = new Stack<IEnumerator>();
-        internal float resumeAt;
+        internal double resumeAt;
         internal int resumeFrame;
         internal MonoBehaviour owner;
     }

@@ -66,7 +66,10 @@ namespace UnityEngine
     {
         public static float deltaTime { get; private set; }
 
-        public static float time { get; private set; }
+        /// <summary>Kept in double so that hours of short frames add up without drift.</summary>
+        internal static double now;
+
+        public static float time => (float)now;
 
         public static float timeSinceLevelLoad => time;
 
@@ -75,14 +78,14 @@ namespace UnityEngine
         internal static void Advance(float dt)
         {
             deltaTime = dt;
-            time += dt;
+            now += dt;
             frameCount++;
         }
 
         internal static void Reset()
         {
             deltaTime = 0f;
-            time = 0f;
+            now = 0;
             frameCount = 0;
         }
     }
