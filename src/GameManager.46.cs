@@ -50,7 +50,7 @@ public partial class GameManager : MonoBehaviour
 					PlayerPrefs.SetString("reputationPrice5", intermediate.ToString());
 
 					reputationPrice[5].text = Calculations(PlayerPrefs.GetString("reputationPrice5"));
-					PlayerPrefs.SetString("reputationBenifit5", "20OK");
+					PlayerPrefs.SetString("reputationBenifit5", "200K");
 					// bongBarValue0 from 1 to 4 adds a bonus of 5, 10, 15 or 20 percent to the
 					// benefit text. Any other value shows no bonus.
 					if (PlayerPrefs.GetInt("bongBarValue0") == 4)
