@@ -36,7 +36,7 @@ public sealed class Host
     {
         "Reputation", "Territory", "Operations", "customization", "farm", "store", "ClaimGift", "fbi", "inlinewebView",
         "fbiGreen", "fbiRed", "fbiclaimReward", "QuitApplication", "bongPrestiage", "EditMenu", "ExitLayout",
-        "missionWaitObject", "missionsReward", "spinObjectPopup",
+        "missionWaitObject", "missionsReward", "spinObjectPopup", "pegionObject", "pegionWhite",
     };
 
     public readonly string saveFile;

@@ -74,8 +74,7 @@ public class DragMove17 : MonoBehaviour {
 					}
 					GameManager.instance.tempmovableBool[16] = true;
 					GameManager.instance.EditMenu.SetActive (true);
-					// The label reads tempmovableLY at index 17.
-					GameManager.instance.editMenuLayerLabel.text = "Layer : "+GameManager.instance.tempmovableLY[17];
+					GameManager.instance.editMenuLayerLabel.text = "Layer : "+GameManager.instance.tempmovableLY[16];
 
 
 					GameManager.instance.activateobjects[16].transform.GetComponent<UI2DSprite>().color = new Color(0f,1f,0.09f);

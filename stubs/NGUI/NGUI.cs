@@ -63,7 +63,8 @@ public class UITweener : MonoBehaviour
 
     protected virtual void Apply(float factor) { }
 
-    void Update()
+    // Protected, not private, so that the engine finds it on the tween classes, as Unity does.
+    protected void Update()
     {
         elapsed += Time.deltaTime;
         if (elapsed < delay) return;
