@@ -63,8 +63,7 @@ public class UITweener : MonoBehaviour
 
     protected virtual void Apply(float factor) { }
 
-    // Protected, not private, so that the engine finds it on the tween classes, as Unity does.
-    protected void Update()
+    void Update()
     {
         elapsed += Time.deltaTime;
         if (elapsed < delay) return;

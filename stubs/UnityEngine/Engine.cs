@@ -48,7 +48,7 @@ namespace UnityEngine
             foreach (MonoBehaviour mb in all)
                 if (Live(mb) && mb.gameObject.activeInHierarchy) Awake(mb);
             foreach (MonoBehaviour mb in all)
-                if (Runs(mb)) Send(mb, "OnEnable");
+                if (Runs(mb)) Enable(mb, true);
             StartPending();
         }
 
@@ -112,8 +112,16 @@ namespace UnityEngine
             if (Loaded && mb.gameObject.activeInHierarchy)
             {
                 Awake(mb);
-                if (mb.enabled) Send(mb, "OnEnable");
+                if (mb.enabled) Enable(mb, true);
             }
+        }
+
+        /// <summary>OnEnable when a script starts to run, OnDisable when it stops; each once a change.</summary>
+        static void Enable(MonoBehaviour mb, bool on)
+        {
+            if (mb.onEnabled == on) return;
+            mb.onEnabled = on;
+            Send(mb, on ? "OnEnable" : "OnDisable");
         }
 
         internal static void ActiveChanged(GameObject go, bool nowActive)
@@ -125,12 +133,12 @@ namespace UnityEngine
                 if (nowActive)
                 {
                     Awake(mb);
-                    if (mb.enabled) Send(mb, "OnEnable");
+                    if (mb.enabled) Enable(mb, true);
                 }
                 else
                 {
                     coroutines.RemoveAll(co => co.owner == mb);
-                    if (mb.enabled) Send(mb, "OnDisable");
+                    Enable(mb, false);
                 }
             }
         }
@@ -139,7 +147,7 @@ namespace UnityEngine
         {
             if (!Loaded) return;
             Awake(mb);
-            Send(mb, nowEnabled ? "OnEnable" : "OnDisable");
+            Enable(mb, nowEnabled);
         }
 
         static bool Within(GameObject go, GameObject root)
@@ -210,7 +218,9 @@ namespace UnityEngine
             Type type = mb.GetType();
             if (!messages.TryGetValue((type, method), out MethodInfo m))
             {
-                m = type.GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+                // Private methods of a base class count too, as Unity's messages find them.
+                for (Type t = type; m == null && t != typeof(MonoBehaviour); t = t.BaseType)
+                    m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
                 messages[(type, method)] = m;
             }
             if (m == null) return;

@@ -191,12 +191,12 @@ namespace UnityEngine
 
     public class MonoBehaviour : Behaviour
     {
-        internal bool awoken, started;
+        internal bool awoken, started, onEnabled;
         internal List<Engine.Invocation> invocations = new List<Engine.Invocation>();
 
         internal void ResetEngineState()
         {
-            awoken = started = false;
+            awoken = started = onEnabled = false;
             invocations = new List<Engine.Invocation>();
         }
 
