@@ -100,7 +100,7 @@ public class AdsTests
         host.Press("Deal1Click");
         Assert.Equal("6015000", Play.Pref("gamescore"));
         Assert.Equal("active", host.Show("specialDealPopUpLabel[0]"));
-        host.game.autoclickerPopUp.SetActive(false);
+        host.Press("autoclickerOkayClick");
         IAP.PayNextPurchase();
         host.Press("Deal1Click");
         Assert.Equal("6015000", Play.Pref("gamescore"));

@@ -118,7 +118,9 @@ public class MenuTests
         host.Press("FarmClick");
         Assert.Equal("active", host.Show("farm"));
         host.Press("FarmClose");
-        host.Find("storePopUp").SetActive(true);
+        PlayerPrefs.SetString("gamescore", "0");
+        host.Press("StudentClick");
+        Assert.Equal("active", host.Show("storePopUp"));
         host.Press("StorePopUPClick");
         Assert.Equal("inactive", host.Show("storePopUp"));
         Assert.Equal("active", host.Show("store"));
@@ -220,7 +222,10 @@ public class MenuTests
     public void EditTutorialYesSkipsItAndNoKeepsTheStep()
     {
         Host host = Play.Fresh();
-        host.Find("edittutorial2").SetActive(true);
+        host.Press("normaltutorialYesClick");
+        PlayerPrefs.SetInt("gamelevel", 3);
+        host.Press("EditClick");
+        host.Press("edittutorial1CloseClick");
         host.Press("edittutorialClick");
         host.Press("edittutorialNoClick");
         Assert.Equal("inactive", host.Show("editTUTYesNo"));
@@ -237,13 +242,13 @@ public class MenuTests
     {
         Host host = Play.Fresh();
         host.Press("normaltutorialYesClick");
-        PlayerPrefs.SetInt("specialdealoffercloseonce", 1);
-        PlayerPrefs.SetInt("specialfoodtimer", 100);
-        host.Find("deal2").SetActive(true);
-        host.Press("specialDealPopupClose");
-        Assert.Equal("1", Play.Pref("specialdealoffercloseonce"));
-
         PlayerPrefs.SetInt("specialdealoffercloseonce", 2);
+        PlayerPrefs.SetInt("specialfoodtimer", 100);
+        host.Press("specialDealPopupClick");
+        Assert.Equal("active", host.Show("deal2"));
+        host.Press("specialDealPopupClose");
+        Assert.Equal("2", Play.Pref("specialdealoffercloseonce"));
+
         PlayerPrefs.SetInt("specialfoodtimer", 0);
         PlayerPrefs.SetInt("bestdealBrought", 1);
         host.Press("specialDealPopupClick");
@@ -309,7 +314,8 @@ public class MenuTests
     public void ResetPopupsCloseAndClosingAClosedOneIsHarmless()
     {
         Host host = Play.Fresh();
-        host.Find("resetgamepopUp").SetActive(true);
+        host.Press("resetGame");
+        Assert.Equal("active", host.Show("resetgamepopUp"));
         host.Press("resetgamepopUpClose");
         host.Press("resetgamepopCheatUpClose");
         Assert.Equal("inactive", host.Show("resetgamepopUp"));
