@@ -261,8 +261,8 @@ public partial class GameManager : MonoBehaviour {
 
 			missionsReward.SetActive (false);
 
-			// commonMissions runs before the skip prices are formatted, so the price labels come
-			// from the missionrewardtext values it may have just set.
+			// The price labels below read the missionrewardtext values that commonUpdateMissions
+			// keeps written for the current mission.
 			commonMissions ();
 
 			missionWaitObject.SetActive (false);

@@ -1,18 +1,14 @@
-// Stand-in for the ironSource ad SDK (global namespace): init and loadInterstitial are recorded;
-// no ad is fetched.
+// Stand-in for the ironSource ad SDK (global namespace): no ad is fetched, so nothing comes of
+// init or loadInterstitial.
 public class IronSource
 {
     public static IronSource Agent { get; } = new IronSource();
 
-    public bool initialized { get; private set; }
-
-    public int interstitialsLoaded { get; private set; }
-
-    public void init(string appKey, params string[] adUnits) => initialized = true;
+    public void init(string appKey, params string[] adUnits) { }
 
     public void validateIntegration() { }
 
-    public void loadInterstitial() => interstitialsLoaded++;
+    public void loadInterstitial() { }
 }
 
 public static class IronSourceAdUnits

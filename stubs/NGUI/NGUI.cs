@@ -1,6 +1,6 @@
 // Stand-in for NGUI, the game's UI library (global namespace): widgets keep the text, sprite,
 // colour, depth and alpha set on them; TweenAlpha fades its widget by itself once added;
-// UI2DSpriteAnimation plays for a short while; UICenterOnChild centres on its object when enabled.
+// UI2DSpriteAnimation plays for a short while; UICenterOnChild is only switched on and off.
 using UnityEngine;
 
 public class UIRect : MonoBehaviour
@@ -84,8 +84,4 @@ public class TweenAlpha : UITweener
 
 public class UICenterOnChild : MonoBehaviour
 {
-    /// <summary>The row the list was last centred on.</summary>
-    public GameObject centeredObject { get; private set; }
-
-    void OnEnable() => centeredObject = gameObject;
 }

@@ -15,8 +15,6 @@ namespace Prime31
 
         public static int rewardedShown { get; private set; }
 
-        public static bool bannerDestroyed { get; private set; }
-
         /// <summary>Raised with the reward's type and amount when a rewarded video was watched.</summary>
         public static event Action<string, float> rewardBasedAdRewardedEvent;
 
@@ -43,12 +41,12 @@ namespace Prime31
             Engine.Later(() => rewardBasedAdRewardedEvent?.Invoke("coins", 1f));
         }
 
-        public static void destroyBanner() => bannerDestroyed = true;
+        public static void destroyBanner() { }
 
         /// <summary>For a new scene: nothing loaded, shown or subscribed.</summary>
         public static void Reset()
         {
-            interstitialLoaded = rewardedLoaded = bannerDestroyed = false;
+            interstitialLoaded = rewardedLoaded = false;
             interstitialsShown = rewardedShown = 0;
             rewardBasedAdRewardedEvent = null;
         }

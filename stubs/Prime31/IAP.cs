@@ -20,9 +20,6 @@ namespace Prime31
         /// <summary>The non-consumable products paid for.</summary>
         public static readonly List<string> owned = new List<string>();
 
-        /// <summary>Every product the game tried to buy, in order.</summary>
-        public static readonly List<string> attempts = new List<string>();
-
         /// <summary>Only for a test: the store takes the payment for the next purchase.</summary>
         public static void PayNextPurchase() => payNext = true;
 
@@ -41,7 +38,6 @@ namespace Prime31
 
         static void Purchase(string productId, bool keep, Action<bool, string> completionHandler)
         {
-            attempts.Add(productId);
             bool paid = payNext;
             payNext = false;
             if (paid && keep && !owned.Contains(productId)) owned.Add(productId);

@@ -23,8 +23,6 @@ namespace UnityEngine
 
         public static void SetString(string key, string value) => values[key] = value;
 
-        public static bool HasKey(string key) => values.ContainsKey(key);
-
         public static void DeleteAll() => values.Clear();
 
         /// <summary>The value as it is stored, whatever its type, or null.</summary>

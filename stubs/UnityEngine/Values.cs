@@ -146,24 +146,19 @@ namespace UnityEngine
 
     public static class QualitySettings
     {
-        public static int level { get; private set; } = 5;
-
-        public static void SetQualityLevel(int index) => level = index;
+        public static void SetQualityLevel(int index) { }
     }
 
     public class AudioClip : Object
     {
     }
 
+    /// <summary>There is no sound device here: playing and stopping are heard by no one.</summary>
     public class AudioSource : Behaviour
     {
-        public AudioClip lastPlayed { get; private set; }
+        public void PlayOneShot(AudioClip clip) { }
 
-        public bool isPlaying { get; private set; }
-
-        public void PlayOneShot(AudioClip clip) => lastPlayed = clip;
-
-        public void Stop() => isPlaying = false;
+        public void Stop() { }
     }
 
     public struct Keyframe
