@@ -86,8 +86,10 @@ public class CountDownTimerBase : MonoBehaviour
 
 /// <summary>
 /// The farm's clock. collectFarmClick sets counterValue to 0 and restamps "sysString" and
-/// "farmtime"; from then on the farm earns "totalhrs" an hour into "earnedvalue", up to
-/// "totalcapacity". Time away from the game is counted at scene start.
+/// "farmtime"; from then on the farm earns "totalhrs" an hour, raised by the percents that the
+/// hourly label shows (the 2-hour video boost's 25, the level tier's "operationperhourvalue" and
+/// perk 2's "bongPercentageValue2"), into "earnedvalue", up to "totalcapacity". Time away from the
+/// game is counted at scene start, at the same rate.
 /// </summary>
 public class CountDownTimer : CountDownTimerBase
 {
@@ -109,6 +111,9 @@ public class CountDownTimer : CountDownTimerBase
     void Earn(int seconds)
     {
         BigInteger rate = BigInteger.Parse(PlayerPrefs.GetString("totalhrs"));
+        int boost = PlayerPrefs.GetInt("magicmoneyoperationhourtwohours") == 1 ? 25 : 0;
+        // Each percent is taken of the bare rate and rounded down, as timerFun raises territorytotal.
+        rate += rate * boost / 100 + rate * PlayerPrefs.GetInt("operationperhourvalue") / 100 + rate * PlayerPrefs.GetInt("bongPercentageValue2") / 100;
         BigInteger earned = BigInteger.Parse(PlayerPrefs.GetString("earnedvalue"));
         BigInteger capacity = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity"));
         // Whole amounts of what the rate gives up to each second, so a rate under 3600 an hour
@@ -222,9 +227,11 @@ public class CountDownTimerRoom2 : CountDownTimerBase
     void Awake() { instance = this; Restore("specialfoodtimer", "sysStringSpecialfood"); }
 }
 
-/// <summary>The special deal's two-day timer, kept in "specialtwofoodtimer".</summary>
+/// <summary>The special deal's two-day timer, kept in "specialtwofoodtimer"; when it ends the deal is offered again.</summary>
 public class CountDownTimerRoom3 : CountDownTimerBase
 {
     public static CountDownTimerRoom3 instance;
     void Awake() { instance = this; Restore("specialtwofoodtimer", "sysStringspecialtwofood"); }
+    // The deal comes back: the next launch shows its next stage.
+    protected override void Ended() { PlayerPrefs.SetInt("specialdealofferonetime", 0); }
 }

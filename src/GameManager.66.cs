@@ -549,13 +549,15 @@ public partial class GameManager : MonoBehaviour {
 
 	/// <summary>
 	/// This handler switches the auto-clicker off. It clears the saved flag, stops the repeating
-	/// click and swaps the on and off buttons.
+	/// click and swaps the on and off buttons. A timed auto-clicker that is running has its
+	/// repeating click started again by Update.
 	/// </summary>
 	public void autoClickerOnClick()
 	{
 		PlayerPrefs.SetInt ("autoclickerlifeon", 0);
 		CancelInvoke ("commonclickereffect");
 		ontime = false;
+		ontimeonce = false;
 		autoClickLifeOn.SetActive (false);
 		autoClickLifeOff.SetActive (true);
 

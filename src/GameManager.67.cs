@@ -27,6 +27,7 @@ public partial class GameManager : MonoBehaviour
             StartCoroutine(autoclickertimefunction());
             ontimeonce = false;
             CancelInvoke("commonclickereffect");
+            ontime = false;
         }
 
     }

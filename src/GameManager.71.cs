@@ -930,8 +930,8 @@ public partial class GameManager :MonoBehaviour
 		AdMob.requestRewardBasedAd( "YOUR_ADMOB_REWARDED_UNIT_ID_1", "YOUR_ADMOB_REWARDED_UNIT_ID_2" );
 		AdMob.rewardBasedAdRewardedEvent += rewardBasedAdRewardedUserEvent;
 
-		// This counts launches. The offer first appears on the second launch and then never again,
-		// because the one-time flag is set once it has been shown.
+		// This counts launches. The offer first appears on the second launch. The one-time flag is
+		// set once it has been shown, and CountDownTimerRoom3 clears it when the two-day timer ends.
 		int showspecialdeal = PlayerPrefs.GetInt( "specialdealoffer" ) + 1;
 		PlayerPrefs.SetInt( "specialdealoffer", showspecialdeal );
 		if( PlayerPrefs.GetInt( "specialdealoffer" ) >= 2 && PlayerPrefs.GetInt( "specialdealofferonetime" ) == 0 )

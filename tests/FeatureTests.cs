@@ -84,6 +84,26 @@ public class FeatureTests
     }
 
     [Fact]
+    public void FbiAdOffersPlayAVideoThenHalveThePenaltyOrDoubleTheBonus()
+    {
+        Host host = Play.Fresh();
+        PlayerPrefs.SetString("gamescore", "1000000");
+        host.Press("CommonFbiClicks", "1");
+        host.Press("RewardfbiReducedClick");
+        Assert.Equal(1, Prime31.AdMob.rewardedShown);
+        host.Press("fbicardRedBtnclick");
+        Assert.Equal("650000", Play.Pref("gamescore"));
+        // The session's AdMob video is used: Unity Ads plays the next offer.
+        PlayerPrefs.SetString("gamescore", "1000000");
+        host.Press("CommonFbiClicks", "2");
+        host.Press("RewardfbiDoubleClick");
+        Assert.Equal("fbiraid", Advertisement.shown[^1]);
+        host.Press("fbicardGreenBtnclick");
+        Assert.Equal("1500000", Play.Pref("gamescore"));
+        Assert.Empty(Engine.Exceptions);
+    }
+
+    [Fact]
     public void LuckySpinPaysTheSlotItLandsOnToGamescoreAndFBIscore()
     {
         Host host = Play.Fresh();
@@ -191,6 +211,40 @@ public class FeatureTests
         host.Wait(1);
         Assert.Equal(before, Score());
         Assert.Equal("active", host.Show("autoClickLifeOff"));
+    }
+
+    [Fact]
+    public void LifetimeAutoclickerClicksOnAfterAThirtySecondAutoclickerEnds()
+    {
+        Host host = Play.Fresh();
+        PlayerPrefs.SetInt("autoclickerlifeonce", 1);
+        PlayerPrefs.SetInt("autoclickerlifeon", 1);
+        host.Press("autoclickerOkayAutoClick");
+        host.Wait(32);
+        Assert.Equal("0", Play.Pref("autoclickerauto"));
+        BigInteger before = Score();
+        host.Wait(1);
+        Assert.True(Score() > before);
+    }
+
+    [Fact]
+    public void SwitchingTheLifetimeAutoclickerOffLeavesARunningSixtySecondOneClicking()
+    {
+        Host host = Play.Fresh();
+        PlayerPrefs.SetInt("autoclickerlifeonce", 1);
+        PlayerPrefs.SetInt("autoclickerlifeon", 1);
+        host.Press("autoclickerOkayClick");
+        host.Wait(5);
+        host.Press("autoClickerOnClick");
+        host.Wait(50);
+        BigInteger before = Score();
+        host.Wait(1);
+        Assert.True(Score() > before);
+        host.Wait(6);
+        Assert.Equal("0", Play.Pref("autoclicker"));
+        before = Score();
+        host.Wait(1);
+        Assert.Equal(before, Score());
     }
 
     [Fact]

@@ -89,6 +89,16 @@ public class MenuTests
         host = Play.Restart(host);
         Assert.Equal("inactive", host.Show("specialDealPopup"));
         Assert.Equal("active", host.Show("specialDealObject"));
+        // Two days later the two-day timer ends and the next launch offers stage 1.
+        Play.MoveBack("sysStringSpecialfood", 172800);
+        Play.MoveBack("sysStringspecialtwofood", 172800);
+        host = Play.Restart(host);
+        Assert.Equal("active", host.Show("specialDealPopup"));
+        Assert.Equal("active", host.Show("deal2"));
+        host.Press("specialDealPopupClose");
+        Assert.Equal("2", Play.Pref("specialdealoffercloseonce"));
+        Assert.Equal("86400", Play.Pref("specialfoodtimer"));
+        Assert.Equal("172800", Play.Pref("specialtwofoodtimer"));
         Assert.Empty(Engine.Exceptions);
     }
 

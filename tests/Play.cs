@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -26,4 +27,8 @@ static class Play
     }
 
     public static string Pref(string key) => Host.Pref(key);
+
+    /// <summary>Moves a saved start time back, as if that long had passed with the game closed.</summary>
+    public static void MoveBack(string key, int seconds) =>
+        PlayerPrefs.SetString(key, DateTime.FromBinary(long.Parse(PlayerPrefs.GetString(key))).AddSeconds(-seconds).ToBinary().ToString());
 }

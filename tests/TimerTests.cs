@@ -1,13 +1,8 @@
-using System;
 using UnityEngine;
 using Xunit;
 
 public class TimerTests
 {
-    /// <summary>Moves a saved start time back, as if that long had passed with the game closed.</summary>
-    static void MoveBack(string key, int seconds) =>
-        PlayerPrefs.SetString(key, DateTime.FromBinary(long.Parse(PlayerPrefs.GetString(key))).AddSeconds(-seconds).ToBinary().ToString());
-
     [Fact]
     public void AdBufferCountsDownAndTheMagicBallOpensAgain()
     {
@@ -34,8 +29,8 @@ public class TimerTests
         host.Tap("WeedPacket");
         for (int i = 0; i < 3; i++) host.Press("magicBallVideoClick");
         Assert.Equal("$ 1 + 25%", host.Show("terrotoryLabel"));
-        MoveBack("sysStringmagicmoneyperclick", 1000);
-        MoveBack("sysStringmagicmoneyperclicktwohours", 7200);
+        Play.MoveBack("sysStringmagicmoneyperclick", 1000);
+        Play.MoveBack("sysStringmagicmoneyperclicktwohours", 7200);
         host = Play.Restart(host);
         Assert.InRange(CountDownTimer7.instance.counterValue, 85390, 85400);
         Assert.Equal("1", Play.Pref("magicmoneyperclick"));
@@ -57,9 +52,38 @@ public class TimerTests
         Assert.Equal("15010", Play.Pref("gamescore"));
         Assert.Equal("0", Play.Pref("earnedvalue"));
         // An hour away earns 3600, cut to the capacity.
-        MoveBack("sysString", 3600);
+        Play.MoveBack("sysString", 3600);
         host = Play.Restart(host);
         Assert.Equal("1000", Play.Pref("earnedvalue"));
         Assert.Empty(Engine.Exceptions);
+    }
+
+    [Fact]
+    public void FarmEarnsTheLevelTierAndTheTwoHourBoostThatItsLabelShows()
+    {
+        Host host = Play.Fresh();
+        PlayerPrefs.SetString("totalhrs", "3600000");
+        PlayerPrefs.SetString("totalcapacity", "100000000");
+        PlayerPrefs.SetInt("operationperhourvalue", 5);
+        host.Press("collectFarmClick");
+        host.Wait(10);
+        Assert.Equal("10500", Play.Pref("earnedvalue"));
+        // An hour away at the same rate: 3,780,000.
+        Play.MoveBack("sysString", 3600);
+        host = Play.Restart(host);
+        Assert.Equal("3790500", Play.Pref("earnedvalue"));
+        PlayerPrefs.SetInt("operationperhourvalue", 0);
+        PlayerPrefs.SetInt("magicmoneyoperationhourtwohours", 1);
+        PlayerPrefs.SetInt("magicoperationhourtwohoursmoney", 15);
+        PlayerPrefs.SetString("sysStringmagicmoneyoperationhourtwohours", System.DateTime.Now.ToBinary().ToString());
+        host = Play.Restart(host);
+        host.Press("collectFarmClick");
+        host.Wait(10);
+        Assert.Equal("12500", Play.Pref("earnedvalue"));
+        host.Wait(6);
+        Assert.Equal("0", Play.Pref("magicmoneyoperationhourtwohours"));
+        host.Press("collectFarmClick");
+        host.Wait(10);
+        Assert.Equal("10000", Play.Pref("earnedvalue"));
     }
 }
