@@ -64,10 +64,14 @@ public sealed class Host
     void Build()
     {
         game = Make("GameManager", true).AddComponent<GameManager>();
+        // Every game sound plays through the camera's AudioSource, which Sound Off switches off.
+        game.mycamera = Make("mycamera", true).AddComponent<Camera>();
+        game.audio = game.mycamera.gameObject.AddComponent<AudioSource>();
+        // The props as a new game holds them: the first shown, the rest hidden until their level.
         game.activateobjects = new GameObject[30];
         for (int i = 0; i < 30; i++)
         {
-            GameObject prop = Make("movable" + (i + 1), true);
+            GameObject prop = Make("movable" + (i + 1), i == 0);
             prop.AddComponent<UI2DSprite>();
             prop.AddComponent<BoxCollider>();
             prop.AddComponent(typeof(GameManager).Assembly.GetType("DragMove" + (i + 1)));
@@ -75,7 +79,7 @@ public sealed class Host
         }
         game.weedpacket = Make("WeedPacket", true);
         Wire(game, "");
-        game.mycamera.gameObject.AddComponent<AudioSource>();
+        foreach (UILabel claimed in game.customizePropsClaimedLabel) claimed.gameObject.SetActive(false);
 
         // The prefabs: assets outside the scene whose copies run their scripts.
         Prefab(game.labels[0]).AddComponent<destroythisobject>();
@@ -201,6 +205,21 @@ public sealed class Host
         Physics.underPointer = null;
     }
 
+    /// <summary>A drag: the finger goes down on the named object, moves to the world point (x, y) and lifts there, a frame each.</summary>
+    public void Drag(string name, float x, float y)
+    {
+        GameObject go = Find(name) ?? throw new ArgumentException("no object " + name);
+        Physics.underPointer = go;
+        Input.mousePosition = game.mycamera.WorldToScreenPoint(go.transform.position);
+        Input.Press();
+        Engine.Frame(Step);
+        Input.mousePosition = game.mycamera.WorldToScreenPoint(new Vector3(x, y, 0f));
+        Engine.Frame(Step);
+        Input.Release();
+        Engine.Frame(Step);
+        Physics.underPointer = null;
+    }
+
     /// <summary>The Android back key.</summary>
     public void Back()
     {
@@ -235,6 +254,11 @@ public sealed class Host
                         Press(parts[0], parts.Length > 1 ? parts[1] : null);
                         break;
                     case "tap": Tap(rest); break;
+                    case "drag":
+                        string[] point = (rest ?? "").Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                        if (point.Length != 3) throw new ArgumentException("drag NAME X Y");
+                        Drag(point[0], float.Parse(point[1], CultureInfo.InvariantCulture), float.Parse(point[2], CultureInfo.InvariantCulture));
+                        break;
                     case "back": Back(); break;
                     case "wait": Wait(float.Parse(rest, CultureInfo.InvariantCulture)); break;
                     case "show": output.WriteLine(Show(rest)); break;

@@ -2,7 +2,6 @@ using System.Numerics;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using Xunit;
-using Vector3 = UnityEngine.Vector3;
 
 public class FeatureTests
 {
@@ -12,20 +11,6 @@ public class FeatureTests
         PlayerPrefs.SetInt("didtutorialfinish", 1);
         PlayerPrefs.SetInt("specialdealofferonetime", 1);
         return Play.Restart(host);
-    }
-
-    /// <summary>The finger goes down on the prop, moves to (x, y) and lifts there.</summary>
-    static void Drag(Host host, string prop, float x, float y)
-    {
-        Physics.underPointer = host.Find(prop);
-        Input.mousePosition = host.game.mycamera.WorldToScreenPoint(host.Find(prop).transform.position);
-        Input.Press();
-        Engine.Frame(Host.Step);
-        Input.mousePosition = host.game.mycamera.WorldToScreenPoint(new Vector3(x, y, 0f));
-        Engine.Frame(Host.Step);
-        Input.Release();
-        Engine.Frame(Host.Step);
-        Physics.underPointer = null;
     }
 
     static BigInteger Score() => BigInteger.Parse(Play.Pref("gamescore"));
@@ -290,7 +275,7 @@ public class FeatureTests
         Assert.Equal("Layer : 3", host.Show("editMenuLayerLabel"));
         host.Press("EditMenuLayerUpClick");
         host.Press("EditMenuMoveClick");
-        Drag(host, "movable3", 0f, 0f);
+        host.Drag("movable3", 0f, 0f);
         host.Press("DoneEditClick");
         Assert.Equal("active", host.Show("doneEditPopup"));
         host.Press("EditMenuOkayClick");
@@ -301,6 +286,21 @@ public class FeatureTests
         host.Press("DoneEditClick");
         Assert.Equal("inactive", host.Show("ExitLayout"));
         Assert.Equal("active", host.Show("mainMenu"));
+    }
+
+    [Fact]
+    public void PropsAboveTheLevelStayHiddenAndCanNotBePicked()
+    {
+        Host host = Play.Fresh();
+        PlayerPrefs.SetInt("gamelevel", 3);
+        PlayerPrefs.SetInt("currentlevel3", 1);
+        host = Restarted(host);
+        Assert.True(host.Find("movable3").activeSelf && host.Find("customizePropsClaimedLabel[2]").activeSelf);
+        Assert.False(host.Find("movable4").activeSelf || host.Find("customizePropsClaimedLabel[3]").activeSelf);
+        Assert.False(host.Find("movable30").activeSelf || host.Find("customizePropsClaimedLabel[29]").activeSelf);
+        host.Press("EditClick");
+        host.Tap("movable4");
+        Assert.Equal("inactive", host.Show("EditMenu"));
     }
 
     [Fact]
@@ -321,7 +321,7 @@ public class FeatureTests
         Assert.Equal("active", host.Show("editLayerPopUp"));
         Assert.Equal("Layer : 16", host.Show("editMenuLayerLabel"));
         host.Press("EditMenuMoveClick");
-        Drag(host, "movable3", 400f, 112f);
+        host.Drag("movable3", 400f, 112f);
         Assert.Equal(-130f, host.Find("movable3").transform.localPosition.x);
         Assert.Equal("-130", Play.Pref("movableX3"));
         Assert.Equal("inactive", host.Show("EditMenu"));

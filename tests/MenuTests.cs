@@ -5,6 +5,17 @@ public class MenuTests
 {
     static bool SoundEnabled(Host host) => host.game.mycamera.gameObject.GetComponent<AudioSource>().enabled;
 
+    /// <summary>The sounds a tap on the weed packet plays (the `Sound:` lines on standard error).</summary>
+    static int SoundsOfATap(Host host)
+    {
+        System.IO.TextWriter error = System.Console.Error;
+        System.IO.StringWriter played = new System.IO.StringWriter();
+        System.Console.SetError(played);
+        try { host.Tap("WeedPacket"); }
+        finally { System.Console.SetError(error); }
+        return System.Text.RegularExpressions.Regex.Matches(played.ToString(), "^Sound: ", System.Text.RegularExpressions.RegexOptions.Multiline).Count;
+    }
+
     static void Tap(Host host, int times)
     {
         for (int i = 0; i < times; i++) host.Tap("WeedPacket");
@@ -16,16 +27,19 @@ public class MenuTests
     public void SoundAndMusicOffAreAppliedAgainAtTheNextStart()
     {
         Host host = Play.Fresh();
+        host.Press("tutorialCloseClick");
         host.Press("SoundOff");
         host.Press("MusicOff");
-        Assert.False(SoundEnabled(host));
+        Assert.Equal(0, SoundsOfATap(host));
         Assert.Equal("inactive", host.Show("BgAudio"));
+        PlayerPrefs.SetInt("didtutorialfinish", 1);
+        PlayerPrefs.SetInt("specialdealofferonetime", 1);
         host = Play.Restart(host);
         Assert.False(SoundEnabled(host));
         Assert.Equal("inactive", host.Show("BgAudio"));
         host.Press("SoundOn");
         host.Press("MusicOn");
-        Assert.True(SoundEnabled(host));
+        Assert.Equal(1, SoundsOfATap(host));
         Assert.Equal("active", host.Show("BgAudio"));
     }
 

@@ -156,7 +156,11 @@ namespace UnityEngine
     /// <summary>There is no sound device here: playing and stopping are heard by no one.</summary>
     public class AudioSource : Behaviour
     {
-        public void PlayOneShot(AudioClip clip) { }
+        /// <summary>Plays the clip, as Unity does only while the source is enabled and its object active; each clip played is one line on standard error.</summary>
+        public void PlayOneShot(AudioClip clip)
+        {
+            if (enabled && gameObject.activeInHierarchy) System.Console.Error.WriteLine("Sound: " + clip?.name);
+        }
 
         public void Stop() { }
     }
