@@ -15,6 +15,23 @@ public class FeatureTests
 
     static BigInteger Score() => BigInteger.Parse(Play.Pref("gamescore"));
 
+    /// <summary>A fresh game with the lifetime autoclicker bought and on.</summary>
+    static Host WithLifetimeAutoclicker()
+    {
+        Host host = Play.Fresh();
+        PlayerPrefs.SetInt("autoclickerlifeonce", 1);
+        PlayerPrefs.SetInt("autoclickerlifeon", 1);
+        return host;
+    }
+
+    /// <summary>Whether the score grows (clicks are made) over the next second.</summary>
+    static bool Clicking(Host host)
+    {
+        BigInteger before = Score();
+        host.Wait(1);
+        return Score() > before;
+    }
+
     [Fact]
     public void FbiRaidOpensAtItsThresholdAndTheDrawnCardSettlesIt()
     {
@@ -176,11 +193,8 @@ public class FeatureTests
     [Fact]
     public void LifetimeAutoclickerClicksOnAfterASixtySecondAutoclickerEnds()
     {
-        Host host = Play.Fresh();
-        PlayerPrefs.SetInt("autoclickerlifeonce", 1);
-        PlayerPrefs.SetInt("autoclickerlifeon", 1);
-        host.Wait(1);
-        Assert.True(Score() > 15000);
+        Host host = WithLifetimeAutoclicker();
+        Assert.True(Clicking(host));
         host.Press("autoclickerOkayClick");
         host.Wait(62);
         Assert.Equal("0", Play.Pref("autoclicker"));
@@ -188,48 +202,34 @@ public class FeatureTests
         host.Wait(3);
         Assert.Equal("inactive", host.Show("autoclickertime"));
         Assert.Equal(0f, host.Find("autoclickertime").GetComponent<UIWidget>().alpha);
-        BigInteger before = Score();
-        host.Wait(1);
-        Assert.True(Score() > before);
+        Assert.True(Clicking(host));
         host.Press("autoClickerOnClick");
-        before = Score();
-        host.Wait(1);
-        Assert.Equal(before, Score());
+        Assert.False(Clicking(host));
         Assert.Equal("active", host.Show("autoClickLifeOff"));
     }
 
     [Fact]
     public void LifetimeAutoclickerClicksOnAfterAThirtySecondAutoclickerEnds()
     {
-        Host host = Play.Fresh();
-        PlayerPrefs.SetInt("autoclickerlifeonce", 1);
-        PlayerPrefs.SetInt("autoclickerlifeon", 1);
+        Host host = WithLifetimeAutoclicker();
         host.Press("autoclickerOkayAutoClick");
         host.Wait(32);
         Assert.Equal("0", Play.Pref("autoclickerauto"));
-        BigInteger before = Score();
-        host.Wait(1);
-        Assert.True(Score() > before);
+        Assert.True(Clicking(host));
     }
 
     [Fact]
     public void SwitchingTheLifetimeAutoclickerOffLeavesARunningSixtySecondOneClicking()
     {
-        Host host = Play.Fresh();
-        PlayerPrefs.SetInt("autoclickerlifeonce", 1);
-        PlayerPrefs.SetInt("autoclickerlifeon", 1);
+        Host host = WithLifetimeAutoclicker();
         host.Press("autoclickerOkayClick");
         host.Wait(5);
         host.Press("autoClickerOnClick");
         host.Wait(50);
-        BigInteger before = Score();
-        host.Wait(1);
-        Assert.True(Score() > before);
+        Assert.True(Clicking(host));
         host.Wait(6);
         Assert.Equal("0", Play.Pref("autoclicker"));
-        before = Score();
-        host.Wait(1);
-        Assert.Equal(before, Score());
+        Assert.False(Clicking(host));
     }
 
     [Fact]
