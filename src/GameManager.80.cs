@@ -80,61 +80,7 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("reputationPrice8", result + string.Empty);
                     reputationPrice[8].text = Calculations(PlayerPrefs.GetString("reputationPrice8"));
                     PlayerPrefs.SetString("reputationBenifit8", "200M");
-                    if (PlayerPrefs.GetInt("bongBarValue0") == 4)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 20 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 3)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 15 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 2)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 10 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 1)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 5 % \n /click";
-                        }
-                    }
-                    else
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + "\n /click";
-                        }
-                    }
+                    reputationBenifitText(8);
                     for (int i = 0; i < 29; i++)
                     {
                         reputationTransperntBox[i].gameObject.SetActive(false);
@@ -182,61 +128,7 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("reputationPrice8", result + string.Empty);
                     reputationPrice[8].text = Calculations(PlayerPrefs.GetString("reputationPrice8"));
                     PlayerPrefs.SetString("reputationBenifit8", "500M");
-                    if (PlayerPrefs.GetInt("bongBarValue0") == 4)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 20 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 3)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 15 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 2)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 10 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 1)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 5 % \n /click";
-                        }
-                    }
-                    else
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + "\n /click";
-                        }
-                    }
+                    reputationBenifitText(8);
                     for (int i = 0; i < 29; i++)
                     {
                         reputationTransperntBox[i].gameObject.SetActive(false);
@@ -281,61 +173,7 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("reputationPrice8", "-");
                     reputationPrice[8].text = PlayerPrefs.GetString("reputationPrice8");
                     PlayerPrefs.SetString("reputationBenifit8", "Completed");
-                    if (PlayerPrefs.GetInt("bongBarValue0") == 4)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 20 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 3)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 15 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 2)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 10 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 1)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + " + 5 % \n /click";
-                        }
-                    }
-                    else
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit8").Contains("Completed"))
-                        {
-                            reputationBenifit[8].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[8].text = PlayerPrefs.GetString("reputationBenifit8") + "\n /click";
-                        }
-                    }
+                    reputationBenifitText(8);
                     for (int i = 0; i < 29; i++)
                     {
                         reputationTransperntBox[i].gameObject.SetActive(false);
@@ -352,61 +190,7 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("reputationPrice9", result + string.Empty);
                     reputationPrice[9].text = Calculations(PlayerPrefs.GetString("reputationPrice9"));
                     PlayerPrefs.SetString("reputationBenifit9", "1B");
-                    if (PlayerPrefs.GetInt("bongBarValue0") == 4)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit9").Contains("Completed"))
-                        {
-                            reputationBenifit[9].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[9].text = PlayerPrefs.GetString("reputationBenifit9") + " + 20 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 3)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit9").Contains("Completed"))
-                        {
-                            reputationBenifit[9].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[9].text = PlayerPrefs.GetString("reputationBenifit9") + " + 15 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 2)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit9").Contains("Completed"))
-                        {
-                            reputationBenifit[9].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[9].text = PlayerPrefs.GetString("reputationBenifit9") + " + 10 % \n /click";
-                        }
-                    }
-                    else if (PlayerPrefs.GetInt("bongBarValue0") == 1)
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit9").Contains("Completed"))
-                        {
-                            reputationBenifit[9].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[9].text = PlayerPrefs.GetString("reputationBenifit9") + " + 5 % \n /click";
-                        }
-                    }
-                    else
-                    {
-                        if (PlayerPrefs.GetString("reputationBenifit9").Contains("Completed"))
-                        {
-                            reputationBenifit[9].text = "Completed";
-                        }
-                        else
-                        {
-                            reputationBenifit[9].text = PlayerPrefs.GetString("reputationBenifit9") + "\n /click";
-                        }
-                    }
+                    reputationBenifitText(9);
                     reputationLock[9].gameObject.SetActive(false);
                     reputationBenifit[9].gameObject.SetActive(true);
                     commonReputation();
@@ -418,6 +202,26 @@ public partial class GameManager : MonoBehaviour
 
             }
 
+        }
+    }
+
+    /// <summary>
+    /// Shows rank i's stored benefit as ReputationClick does: "Completed", or the benefit with perk
+    /// bar 0's bonus (5 % a step up to 20 %) and "/click".
+    /// </summary>
+    void reputationBenifitText(int i)
+    {
+        if (PlayerPrefs.GetString("reputationBenifit" + i).Contains("Completed"))
+        {
+            reputationBenifit[i].text = "Completed";
+        }
+        else if (PlayerPrefs.GetInt("bongBarValue0") >= 1 && PlayerPrefs.GetInt("bongBarValue0") <= 4)
+        {
+            reputationBenifit[i].text = PlayerPrefs.GetString("reputationBenifit" + i) + " + " + PlayerPrefs.GetInt("bongBarValue0") * 5 + " % \n /click";
+        }
+        else
+        {
+            reputationBenifit[i].text = PlayerPrefs.GetString("reputationBenifit" + i) + "\n /click";
         }
     }
 
