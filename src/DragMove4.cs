@@ -65,7 +65,7 @@ public class DragMove4 : MonoBehaviour
             //EditMenu가 꺼져있을때만, 실행
             if (target1 != null && GameManager.instance.EditMenu.activeSelf == false)
             {
-                if (GameManager.instance.tempmovableBool[3] == true)
+                if (GameManager.instance.tempmovableBool[3] == true && target1 == gameObject)
                 {
                     isMouseDrag = true;
                     // Keeps the item's depth from the camera so the pointer can be projected back
