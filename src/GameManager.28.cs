@@ -20,6 +20,10 @@ public partial class GameManager : MonoBehaviour {
 		
 			collectFarmmynumber3 = BigInteger.Divide(tempmynumber23,BigInteger.Parse("100"));
 
+		} else {
+
+			collectFarmmynumber3 = BigInteger.Zero;
+
 		}
 
 		// The earned amount plus the bonus is added to three totals: gamescore, FBIscore and
