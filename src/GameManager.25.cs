@@ -999,11 +999,15 @@ public partial class GameManager : MonoBehaviour
 
             // The bong bonus is recomputed only while bongBarValue1 is above 0. It is earnedvalue
             // times bongPercentageValue1 / 100. For example, 500 at 20% gives 100. When the bar is
-            // 0, collectFarmmynumber3 keeps whatever value it already held.
+            // 0, there is no bonus.
             if (PlayerPrefs.GetInt("bongBarValue1") > 0)
             {
                 tempmynumber23 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue1").ToString()));
                 collectFarmmynumber3 = BigInteger.Divide(tempmynumber23, BigInteger.Parse("100"));
+            }
+            else
+            {
+                collectFarmmynumber3 = BigInteger.Zero;
             }
 
 
