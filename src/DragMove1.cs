@@ -54,7 +54,7 @@ public class DragMove1 : MonoBehaviour
 			{
 				// This is tested before flag 1 is set below. The selecting click therefore opens
 				// the menu without dragging, and a later press starts the drag.
-				if (GameManager.instance.tempmovableBool[0])
+				if (GameManager.instance.tempmovableBool[0] && target1 == gameObject)
 				{
 					this.isMouseDrag = true;
 					this.screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(this.target1.transform.position);

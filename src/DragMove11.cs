@@ -49,7 +49,7 @@ public class DragMove11 : MonoBehaviour
             {
                 // This check runs before the selection block below. So the click that selects the
                 // item does not start a drag; only a later click does.
-                if (GameManager.instance.tempmovableBool[10])
+                if (GameManager.instance.tempmovableBool[10] && target1 == gameObject)
                 {
                     isMouseDrag = true;
                     // Keeps the item's screen depth so the mouse point can be turned back into

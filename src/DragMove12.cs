@@ -48,7 +48,7 @@ public class DragMove12 : MonoBehaviour
             {
                 // Runs before selection, so the click that selects the item does not drag it; a
                 // later click starts the drag.
-                if (GameManager.instance.tempmovableBool[11])
+                if (GameManager.instance.tempmovableBool[11] && target1 == gameObject)
                 {
                     isMouseDrag = true;
                     // The screen depth is kept so that mouse positions map back to world space at

@@ -57,7 +57,7 @@ public class DragMove13 : MonoBehaviour
             {
                 // Dragging starts only if this element is already selected; the first tap selects
                 // it and a second press begins the drag.
-                if (GameManager.instance.tempmovableBool[12])
+                if (GameManager.instance.tempmovableBool[12] && target1 == gameObject)
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);

@@ -62,7 +62,7 @@ public class DragMove15 : MonoBehaviour
                     // Dragging needs the selection flag to be already set before this press. It is
                     // checked ahead of the selection block, so the press that selects the piece
                     // does not start a drag.
-                    if(GameManager.instance.tempmovableBool[14] == true)
+                    if(GameManager.instance.tempmovableBool[14] == true && target1 == gameObject)
                     {
                         isMouseDrag = true;
                         // The stored screen depth keeps the drag on the piece's own plane. The

@@ -60,7 +60,7 @@ public class DragMove16 : MonoBehaviour
                 {
                     // The drag check comes before the selection block. A press that first selects
                     // the piece therefore does not also start a drag.
-                    if(GameManager.instance.tempmovableBool[15] == true)
+                    if(GameManager.instance.tempmovableBool[15] == true && target1 == gameObject)
                     {
                         isMouseDrag = true;
                         // The stored depth keeps the drag on the piece's plane. The offset keeps

@@ -53,7 +53,7 @@ public class DragMove17 : MonoBehaviour {
 			if(target1 != null && !GameManager.instance.EditMenu.activeSelf){
 				// This check runs before the selection below, so the press that selects the item
 				// does not also start a drag. Dragging needs slot 16 to be set already.
-				if(GameManager.instance.tempmovableBool[16]){
+				if(GameManager.instance.tempmovableBool[16] && target1 == gameObject){
 					isMouseDrag = true;
 					screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
 					// Keeps the grab point fixed under the pointer. For example, with the item at

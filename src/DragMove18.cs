@@ -50,7 +50,7 @@ public class DragMove18 : MonoBehaviour {
 			if(target1 != null && !GameManager.instance.EditMenu.activeSelf){
 				// Checked before selection, so only a press on an already-selected slot 17 starts
 				// a drag.
-				if(GameManager.instance.tempmovableBool[17]){
+				if(GameManager.instance.tempmovableBool[17] && target1 == gameObject){
 					isMouseDrag = true;
 					screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);
 					// Offset between the item and the pointer at the item's depth. With the item

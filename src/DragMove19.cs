@@ -55,7 +55,7 @@ public class DragMove19 : MonoBehaviour
 			{
 				// This runs before the selection block below, so the press that first sets flag 18
 				// does not start a drag in the same frame.
-				if (GameManager.instance.tempmovableBool[18])
+				if (GameManager.instance.tempmovableBool[18] && target1 == gameObject)
 				{
 					this.isMouseDrag = true;
 					// Depth is stored once at press so the drag stays in the piece's plane at that

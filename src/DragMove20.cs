@@ -50,7 +50,7 @@ public class DragMove20 : MonoBehaviour {
                 // This check runs before the selection block below. So the press that selects the
                 // slot does not start a drag; dragging needs a later press while the edit menu is
                 // hidden.
-                if(GameManager.instance.tempmovableBool[19]){
+                if(GameManager.instance.tempmovableBool[19] && target1 == gameObject){
                     isMouseDrag = true;
                     // The depth of the element on screen is kept so that pointer positions map
                     // back onto the element's own plane.

@@ -59,10 +59,9 @@ public class DragMove22 : MonoBehaviour {
             // runs this same raycast, so a single click is seen by each enabled one.
             if (target1 != null && !GameManager.instance.EditMenu.activeSelf)
             {
-                // Drag starts on any hit collider while this part is selected, not only on
-                // "movable22". Because the other parts' colliders are disabled after selection,
-                // the hit is normally this part.
-                if (GameManager.instance.tempmovableBool[21])
+                // Drag starts only on "movable22" itself while this part is selected, so a press on
+                // any other collider is ignored.
+                if (GameManager.instance.tempmovableBool[21] && target1 == gameObject)
                 {
                     isMouseDrag = true;
                     //converting world position to screen position.

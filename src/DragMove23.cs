@@ -59,9 +59,8 @@ public class DragMove23 : MonoBehaviour {
             // processes the same click.
             if (target1 != null && !GameManager.instance.EditMenu.activeSelf)
             {
-                // While selected, a drag starts on any collider hit. Once selected, only this
-                // part's collider is enabled, so the hit is normally this part.
-                if (GameManager.instance.tempmovableBool[22])
+                // While selected, a drag starts only when the hit is this part itself.
+                if (GameManager.instance.tempmovableBool[22] && target1 == gameObject)
                 {
                     isMouseDrag = true;
                     //converting world position to screen position.

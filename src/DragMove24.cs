@@ -63,7 +63,7 @@ public class DragMove24 : MonoBehaviour
                     // Dragging starts only if this item is already selected, so the first click
                     // selects and a later click drags. The offset keeps the grab point under the
                     // cursor instead of snapping the item centre to it.
-                    if (GameManager.instance.tempmovableBool[23] == true)
+                    if (GameManager.instance.tempmovableBool[23] == true && target1 == gameObject)
                     {
                         isMouseDrag = true;
                         screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);

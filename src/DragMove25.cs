@@ -62,7 +62,7 @@ public class DragMove25 : MonoBehaviour
                     // A drag begins only on an item that is already selected, so the first click
                     // only selects it. The offset stops the item from jumping to the cursor
                     // centre.
-                    if (GameManager.instance.tempmovableBool[24] == true)
+                    if (GameManager.instance.tempmovableBool[24] == true && target1 == gameObject)
                     {
                         isMouseDrag = true;
                         screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);

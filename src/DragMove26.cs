@@ -61,7 +61,7 @@ public class DragMove26 : MonoBehaviour
             {
                 // A drag starts only if slot 25 is already the selected item, so the first press
                 // on an item selects it and a later press drags it.
-                if (GameManager.instance.tempmovableBool[25])
+                if (GameManager.instance.tempmovableBool[25] && target1 == gameObject)
                 {
                     isMouseDrag = true;
                     // The object's screen depth is kept so the mouse point is converted back to

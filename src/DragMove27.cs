@@ -58,7 +58,7 @@ public class DragMove27 : MonoBehaviour
             {
                 // Dragging begins only when slot 26 is already selected; the first press selects
                 // the item and a later press moves it.
-                if (GameManager.instance.tempmovableBool[26])
+                if (GameManager.instance.tempmovableBool[26] && target1 == gameObject)
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);

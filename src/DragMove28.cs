@@ -55,7 +55,7 @@ public class DragMove28 : MonoBehaviour
 
                     // A drag can start on any clicked collider, not only this item, but only while
                     // index 27 is the selected one.
-                    if (GameManager.instance.tempmovableBool[27])
+                    if (GameManager.instance.tempmovableBool[27] && target1 == gameObject)
                     {
                         isMouseDrag = true;
 

@@ -55,7 +55,7 @@ public class DragMove29 : MonoBehaviour
 
                     // A drag can start on any clicked collider, but only while index 28 is the
                     // selected one.
-                    if (GameManager.instance.tempmovableBool[28])
+                    if (GameManager.instance.tempmovableBool[28] && target1 == gameObject)
                     {
                         isMouseDrag = true;
 

@@ -49,7 +49,7 @@ public class DragMove30 : MonoBehaviour
 				
 				// Dragging needs this slot's flag already set by an earlier tap; the first tap
 				// only selects. The offset keeps the grab point under the cursor.
-				if (GameManager.instance.tempmovableBool[30 - 1] == true) {
+				if (GameManager.instance.tempmovableBool[30 - 1] == true && target1 == gameObject) {
 						isMouseDrag = true;
 						screenPosition = GameManager.instance.mycamera.WorldToScreenPoint (target1.transform.position);
 						offset = target1.transform.position - GameManager.instance.mycamera.ScreenToWorldPoint (new Vector3 (Input.mousePosition.x, Input.mousePosition.y, screenPosition.z));

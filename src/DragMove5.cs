@@ -58,7 +58,7 @@ public class DragMove5 : MonoBehaviour
             {
                 // Dragging starts only for an item already selected on an earlier tap, because
                 // slot 4 is set further down this block. A first tap selects without moving.
-                if (GameManager.instance.tempmovableBool[4] == true)
+                if (GameManager.instance.tempmovableBool[4] == true && target1 == gameObject)
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);

@@ -64,7 +64,7 @@ public class DragMove6 : MonoBehaviour
             {
                 // The drag begins only if this item is already the selected one (flag 5 set), so
                 // the first click selects and a later click drags.
-                if(GameManager.instance.tempmovableBool[5] == true)
+                if(GameManager.instance.tempmovableBool[5] == true && target1 == gameObject)
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);

@@ -50,7 +50,7 @@ public class DragMove7 : MonoBehaviour
             if (target1 != null && GameManager.instance.EditMenu.activeSelf == false)
             {
                 // Drags only if index 6 is already selected; the first click just selects.
-                if(GameManager.instance.tempmovableBool[6] == true)
+                if(GameManager.instance.tempmovableBool[6] == true && target1 == gameObject)
                 {
                     isMouseDrag = true;
                     screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);

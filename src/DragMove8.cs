@@ -50,7 +50,7 @@ public class DragMove8 : MonoBehaviour
 			{
 				// Dragging only starts if this element was already selected on an earlier click,
 				// so the first click selects and a later press drags.
-				if(GameManager.instance.tempmovableBool[7])
+				if(GameManager.instance.tempmovableBool[7] && target1 == gameObject)
 				{
 					isMouseDrag = true;
 					screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);

@@ -45,7 +45,7 @@ public class DragMove9 : MonoBehaviour
 			{
 				// Slot 8 must already be selected before a press can start a drag, which means the
 				// first click only opens the editor.
-				if(GameManager.instance.tempmovableBool[8])
+				if(GameManager.instance.tempmovableBool[8] && target1 == gameObject)
 				{
 					isMouseDrag = true;
 					screenPosition = GameManager.instance.mycamera.WorldToScreenPoint(target1.transform.position);

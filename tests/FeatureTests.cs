@@ -266,6 +266,10 @@ public class FeatureTests
         PlayerPrefs.SetInt("gamelevel", 3);
         PlayerPrefs.SetInt("currentlevel17", 1);
         host = Restarted(host);
+        PlayerPrefs.SetInt("totalspins", 0);
+        host.Press("luckySpinPopupCloseClick");
+        host.Wait(27);
+        Assert.Equal("active", host.Show("pegionObject"));
         host.Press("EditClick");
         Assert.Equal("active", host.Show("ExitLayout"));
         host.Tap("movable17");
@@ -275,6 +279,9 @@ public class FeatureTests
         Assert.Equal("Layer : 3", host.Show("editMenuLayerLabel"));
         host.Press("EditMenuLayerUpClick");
         host.Press("EditMenuMoveClick");
+        // A press on the pigeon still flying by does not drag it along as if it were the prop.
+        host.Drag("pegionObject", 100f, 50f);
+        Assert.True(host.Find("pegionObject").transform.position.x < 0f);
         host.Drag("movable3", 0f, 0f);
         host.Press("DoneEditClick");
         Assert.Equal("active", host.Show("doneEditPopup"));
