@@ -220,7 +220,7 @@ public class CountDownTimer16 : CountDownTimerBase
     protected override void Ended() { PlayerPrefs.SetInt("magicmoneyoperationhourtwohours", 0); GameManager.instance.commonlabeloperationvalues(); }
 }
 
-/// <summary>The special deal's one-day timer: "specialfoodtimer" is the time left, read by GameManager.8 and Start.</summary>
+/// <summary>The special deal's one-day timer: "specialfoodtimer" is the time left, read by specialDealPopupClose and Start.</summary>
 public class CountDownTimerRoom2 : CountDownTimerBase
 {
     public static CountDownTimerRoom2 instance;
