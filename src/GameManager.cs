@@ -92,7 +92,7 @@ public partial class GameManager : MonoBehaviour
     public GameObject autoClickLifeOff;
     public GameObject storePopUp;
     public GameObject bongMenu;
-    public GameObject restartGameDactive; // _#300 prestige popup open/close delay
+    public GameObject restartGameDactive; // prestige popup open/close delay
     public GameObject resetgamepopUp;
     public GameObject myobjectposparentweed;
     public GameObject resetgameCheatdeathpopUp;
@@ -152,7 +152,7 @@ public partial class GameManager : MonoBehaviour
 
     public GameObject noAdsPopupsingle;
 
-    public GameObject spinObjectTerminatePopup; // _#333 swipe pulling to spin wheel popups
+    public GameObject spinObjectTerminatePopup; // swipe pulling to spin wheel popups
 
     //Edit Tutorials 23-07-2021-Start
     public GameObject ExitLayout;
@@ -174,36 +174,24 @@ public partial class GameManager : MonoBehaviour
     //Edit Tutorials 23-07-2021-End
 
 
-    //11-01-2022_#273-Start
     public GameObject doubleBalanceIAPPopup;
     public GameObject doublePerSecIAPPopup;
     public GameObject farmProductionIAPPopup;
     public GameObject farmproductioniap;
-    //13-01-2022_#273-End
-    //19-01-2022_#273-Start
     public GameObject autoClickerForveriap;
-    //19-01-2022_#273-End
-    //19-01-2022_#269-Start
     public GameObject myobjectpos5;
-    //19-01-2022_#269-End
-    //_#282-Start
     public GameObject prestigeCompletePopup;
     public GameObject watchAdpopupperSec;
     public GameObject watchAdpopupperClick;
-    //_#282-End
-    //_#285-Start
     public GameObject watchAdpopupdoubleBalance;
-    //_#285-End
-    //01-03-2022_#Farming#_#275-Start
     public GameObject watchAnAdFarm;
-    //10-03-2022-#275-End
-    public GameObject specialDealPopUpIAP;//08-02-2022_#286-Start
-    public GameObject FBIwaitPopUp;//18-03-2022_#165-Start
-    public GameObject commonIAPPopup;//15-04-2022_#177_#178-Start
-    public GameObject earthEditPopup; //_#333 edit menu status line and video icon change On/Off
-    public GameObject earthEditNormal; //_#333 edit menu status line and video icon change On/Off
-    public GameObject earthEditGray;  //_#333 edit menu status line and video icon change On/Off
-    // _#248 Market Scroll View & Lock icon light bug fix
+    public GameObject specialDealPopUpIAP;
+    public GameObject FBIwaitPopUp;
+    public GameObject commonIAPPopup;
+    public GameObject earthEditPopup; // edit menu status line and video icon change On/Off
+    public GameObject earthEditNormal; // edit menu status line and video icon change On/Off
+    public GameObject earthEditGray; // edit menu status line and video icon change On/Off
+    // Market Scroll View & Lock icon light bug fix
     public GameObject customizeScrollViewSetValues;
     public GameObject ReputationScrollViewSetValues;
     public GameObject TerritoryScrollViewSetValues;
@@ -256,19 +244,14 @@ public partial class GameManager : MonoBehaviour
     public GameObject missionPlayRewardObject;
     public GameObject missionRewardObject;
     //Missions_16032022-End
-    //09-04-2022-#283-Start
     public GameObject claimgiftBenfitlabel;
-    //09-04-2022-#283-End
-    //08-04-2022-#171-Start
     public GameObject RewardfbiReduced;
     public GameObject RewardfbiDouble;
     public GameObject WatchAdRewardfbiReduced;
     public GameObject WatchAdRewardfbiDouble;
-    //08-04-2022-#171-End
-    public GameObject watchAdpopupOperationCapacity; //13-04-2022-#283-Start
-    public GameObject watchAdpopupOperationHour;//13-04-2022-#283-End
-    //_#320 specialDeal Behaviour refactoring
-    //23-04-2022-#320-Start
+    public GameObject watchAdpopupOperationCapacity;
+    public GameObject watchAdpopupOperationHour;
+    // specialDeal Behaviour refactoring
     public GameObject deal1;
     public GameObject deal1normal;
     public GameObject deal1noauto;
@@ -283,9 +266,8 @@ public partial class GameManager : MonoBehaviour
     public GameObject deal22noauto;
     public GameObject deal31;
     public GameObject deal32;
-    //23-04-2022-#320-End
     #endregion
-    public UIPanel customizeScrollViewSetValuesUP;// _#248 Market Scroll View & Lock icon light bug fix
+    public UIPanel customizeScrollViewSetValuesUP; // Market Scroll View & Lock icon light bug fix
     public UIPanel ReputationScrollViewSetValuesUP;
     public UIPanel TerritoryScrollViewSetValuesUP;
     public UIPanel OperationsScrollViewSetValuesUP;
@@ -319,7 +301,7 @@ public partial class GameManager : MonoBehaviour
     BigInteger Dealtwo;
     BigInteger crazyBoost;
 
-    // _#304 Cheat Code improvement
+    // Cheat Code improvement
     BigInteger collectFarmmynumber3;
     BigInteger tempindicatevaluefarm;
     BigInteger tempindicatevaluefarm1;
@@ -346,11 +328,9 @@ public partial class GameManager : MonoBehaviour
     BigInteger tempmynumber66, tempmynumber67, tempmynumber68, tempmynumber69, tempmynumber70;
     BigInteger tempmynumber71, tempmynumber72, tempmynumber73;
 
-    //11-01-2022_#273-Start
     BigInteger doublefarmproductionPerSecond;
     BigInteger doublefarmproductioncapacity;
     BigInteger doublefarmproductionearnedvalue;
-    //11-01-2022_#273-End
     #endregion
 
 
@@ -366,18 +346,16 @@ public partial class GameManager : MonoBehaviour
     int sevendays; int twelvedays;
     int tapautoclickertimerAuto;
     int magicbuffertime;
-    //19-03-2022_#238-Start
     int magicbuffertimeStore;
-    //19-03-2022_#238-end
     int bongTempvalue;
 
     int exchangeConvertBtnCounts;
 
     int ingamewaitTime;
 
-    int tapautoclickertimerthree; //22-03-2022_#287-Start
+    int tapautoclickertimerthree;
 
-    int touchonlycount; //07-04-2022_#288-Start
+    int touchonlycount;
 
     #endregion
 
@@ -387,7 +365,7 @@ public partial class GameManager : MonoBehaviour
     /// Delay in seconds between ads, editable in the Inspector and read by other parts of the
     /// class.
     /// </summary>
-    public int adBufferTimer; //_#333 Buffer time for advertisement in Settings-On/Off/Re-Check
+    public int adBufferTimer; // Buffer time for advertisement in Settings-On/Off/Re-Check
     public int pegionObjectTimer;
 
 
@@ -405,17 +383,13 @@ public partial class GameManager : MonoBehaviour
     public UILabel farmTotalCapacity;
     public UILabel farmTotalHours;
 
-    //11-01-2022_#273-Start
     public UILabel magicballLabel;
-    //11-01-2022_#273-End
 
     public UILabel bongTotalValueLabel;
 
-    //07-05-2022-#333-start
     public UILabel targetpresstigeLabel;
     public UILabel terrotoryLabel;
     public UILabel editMenuLayerLabel;
-    //07-05-2022-#333-end
     //14-03-2022_Due Start
     public UILabel currentpresstigeLabel;
     public UILabel prestigelevelLabel;
@@ -428,13 +402,13 @@ public partial class GameManager : MonoBehaviour
     public UILabel TerritoryCustmLabel;
     public UILabel ReputationCustmLabel;
     public UILabel OperationsCustmLabel;
-    public UILabel watchAdpopupLabel;//22-03-2022_#283_Start
-    public UILabel reputationCashBoost; // _#282 Cash Boost Changes
-    public UILabel storeCashBoost; // _#282 Store Cash Boost Changes
-    public UILabel storeExtraBoost; // _#282 Store Extra Boost Changes
-    public UILabel storeCrazyBoost; // _#282 Store Crazy and Super Crazy Boost Changes
-    public UILabel storeSuperCrazyBoost; // _#282 Store Crazy and Super Crazy Boost Changes
-    public UILabel leaderBoardPlayerScore; //_#310 No Sprite Casting Errror in LeaderBoard Fix
+    public UILabel watchAdpopupLabel;
+    public UILabel reputationCashBoost; // Cash Boost Changes
+    public UILabel storeCashBoost; // Store Cash Boost Changes
+    public UILabel storeExtraBoost; // Store Extra Boost Changes
+    public UILabel storeCrazyBoost; // Store Crazy and Super Crazy Boost Changes
+    public UILabel storeSuperCrazyBoost; // Store Crazy and Super Crazy Boost Changes
+    public UILabel leaderBoardPlayerScore; // No Sprite Casting Errror in LeaderBoard Fix
     public UILabel bongmenupicevalue;
     public UILabel BongsCoinsEarnedLabel;
     public UILabel BongsCoinsEarnedCheatDeathLabel;
@@ -460,18 +434,14 @@ public partial class GameManager : MonoBehaviour
     public UILabel specialDealLabel;
 
 
-    //08-02-2022_#286-Start
     public GameObject[] labels;
-    //08-02-2022_#286-End
 
-    public GameObject[] PrestigepriceObjects; //Setup-_#333 set values-color and tick mark removal-Price object panel
+    public GameObject[] PrestigepriceObjects; // set values-color and tick mark removal-Price object panel
 
     public GameObject[] restartGameActive;
     public GameObject[] claimGiftsProps;
 
-    //11-01-2022_#273-Start
     public GameObject[] activateobjects;
-    //11-01-2022_#273-End
 
     public GameObject[] customizeShowAdObjects;
 
@@ -481,20 +451,16 @@ public partial class GameManager : MonoBehaviour
 
     public GameObject[] LeaderBoardObjects;
 
-    //10-03-2022-#273-Start
     public GameObject[] commonIAPPopupLables;
-    //10-03-2022-#273-End
 
-    //08-02-2022_#286-Start
     public GameObject[] specialDealPopUpLabel;
-    //08-02-2022_#286-End
     //19-03-2022-Missions-Start
     public GameObject[] missionsRewards;
     public GameObject[] missionSkipBtn;
     //19-03-2022-Missions-End
-    public UI2DSpriteAnimation[] animationPlayClick; //17-04-2022-#176_#181-Start
+    public UI2DSpriteAnimation[] animationPlayClick;
 
-    public UISprite[] fbicards; //24-03-2022_#171-Start
+    public UISprite[] fbicards;
 
     public UILabel[] reputationLevel;
     public UILabel[] reputationPrice;
@@ -506,41 +472,26 @@ public partial class GameManager : MonoBehaviour
     public UILabel[] territoriesPrice;
     public UILabel[] territoriesBenifit;
     public UISprite[] territoriesTransperntBox;
-    //06-01-2022_#257-Start
     public UILabel[] OperationsLevel;
     public UILabel[] OperationsPrice;
     public UILabel[] OperationsBenifit;
     public UISprite[] OperationsTransperntBox;
-    //06-01-2022_#257-End
     public UILabel[] customizePropsUnlockLabel;
     public UILabel[] claimgiftLabel;
-    //09-04-2022-#283-Start
     public UILabel[] claimgiftBenifitLabel;
-    //09-04-2022-#283-End
-    //08-04-2022-#171-Start
     public UILabel[] customizePropBenefitLabel;
     public UILabel[] customizePropsClaimedLabel;
-    //24-03-2022_#279-Start
     public UILabel[] customizePropsShowadLabel;
-    //24-03-2022_#279-End
-    //06-01-2022_#257-Start
     public UISprite[] rankingTransperntBox;
-    //06-01-2022_#257-End
-    //06-01-2022_#250-Start
     public UISprite[] storeTransperntBox;
-    //06-01-2022_#250-End
 
-    //06-01-2022_#257-Start
     public UILabel[] PrestigeLevelPercent;
     public UILabel[] PrestigePrice;
     public UISprite[] PrestigeTransperntBox;
     public UISprite[] PrestigeBar;
-    //06-01-2022_#257-End
 
-    //28-04-2022-#179-Start
     public UILabel[] leaderBoardRankLabels;
     public UILabel[] leaderboardValues;
-    //28-04-2022-#179-End
     //Missions_16032022-start
     public UILabel[] missionLabel;
     public UILabel[] missionPriceLabel;
@@ -566,22 +517,20 @@ public partial class GameManager : MonoBehaviour
     bool autoClickerBoolthree;
     bool ontimeoncethree;
     //Missions_16032022-End
-    //11-01-2022_#273-Start
     bool magicballvideobool;
     bool Customizevideobool;
     bool magicBallVideoFarmbool;
-    //11-01-2022_#273-End
-    bool magicBallVideofbiearthReducedbool; //09-04-2022-#171-Start
+    bool magicBallVideofbiearthReducedbool;
     bool magicBallVideofbiearthDoublebool;
     bool fbiearthReducedbool;
-    bool fbiearthDoublebool;//09-04-2022-#171-End
+    bool fbiearthDoublebool;
     /// <summary>
     /// These two flags mark which flow started the current ironSource interstitial load: start of
     /// game or operations. The start path sets one true and the other false, so they are never both
     /// true after it runs.
     /// </summary>
-    bool ISinterStartBool; //_#282-Start
-    bool ISinterOperBool; //_#282-Start
+    bool ISinterStartBool;
+    bool ISinterOperBool;
     public bool magicbufferbool;
     public AudioSource audio;
     public AudioSource BgAudio;
@@ -597,36 +546,29 @@ public partial class GameManager : MonoBehaviour
     public float tapsPerSecond;
     public int[] tempmovableLY;
     public int[] tempmovableSC;
-    public int[] missionsClickTimer; //17-03-2022-#289-Start
+    public int[] missionsClickTimer;
     public float[] tempmovableX, tempmovableY;
     public bool[] tempmovableBool;
-    public bool[] missionClickBool;//17-03-2022-#289-End
-    //_#282-Start
+    public bool[] missionClickBool;
     AudienceNetwork.InterstitialAd interstitialAd;
     BigInteger doubleBalance1, doubleBalance2, doubleMoneyPerSecond1, doubleMoneyPerSecond2;
-    //_#282-End
-    //14-03-2022_#298-Start
     bool tempmovableBoolSC;
-    //14-03-2022_#298-End
     #region FB Auth
 
-    //_#324 FB and Google Login Integration
+    // FB and Google Login Integration
     private String _userId;
     private String _username;
 
     #endregion
 
-    //_#333 IDFA,IDFB,Token,ATT and Facebook Ads-Start
+    // IDFA,IDFB,Token,ATT and Facebook Ads
     //Rate to Clause on MoU and Ad display Touch-Start
     public String savedImagePath = string.Empty;
     //Rate to Clause on MoU and Ad display Touch-End
-    //_#333 IDFA,IDFB,Token,ATT and Facebook Ads-End
 
-    //09-04-2022-#283-Start
     BigInteger prestigeTempvalue;
-    //09-04-2022-#283-End
-    BigInteger bongtempmynumber5; //23-04-2022-#303-Start
-    BigInteger calculatedvalueBelow; //05-05-2022-#307-Start
+    BigInteger bongtempmynumber5;
+    BigInteger calculatedvalueBelow;
     BigInteger calculatedvalue;
 
     /// <summary>
@@ -639,13 +581,12 @@ public partial class GameManager : MonoBehaviour
         yield return new WaitForSeconds(wait);
         if (PlayerPrefs.GetInt("didtutorialfinish") == 1)
         {
-            //_#236 Double Interstital changes
+            // Double Interstital changes
             bool tapjoyBool = Prime31.AdMob.isInterstitialReady();
             if (tapjoyBool == true)
             {
                 Prime31.AdMob.displayInterstitial();
             }
-            //_#282-Start
             else
             {
                 // A new Audience Network interstitial is created on every fallback call and
@@ -678,20 +619,19 @@ public partial class GameManager : MonoBehaviour
                     }
                     #endregion
                     #region ironsource Integration
-                    else //_#184-Start
+                    else
                     {
                         // This only starts an ironSource load; nothing here shows it. The flags
                         // record that the load came from this start-of-game path rather than the
                         // operations path, for whichever code handles the ironSource load result.
                         IronSource.Agent.loadInterstitial();
                         ISinterStartBool = true;
-                        ISinterOperBool = false;   //_#316-Start
+                        ISinterOperBool = false;
                     }
-                    //_#184-End
                     #endregion
 
                 }; 
-                //_#333 FB Interstital Start Hookup-Start
+                // FB Interstital Start Hookup
                 interstitialAd.InterstitialAdWillLogImpression = delegate ()
                 {
                     Debug.Log("Interstitial ad logged impression.");
@@ -701,13 +641,10 @@ public partial class GameManager : MonoBehaviour
                 {
                     Debug.Log("Interstitial ad clicked.");
                 };
-                //_#333 FB Interstital Start Hookup-End
 
                 // Initiate the request to load the ad.
                 interstitialAd.LoadAd();
             }
-            //_#282-End
-            //_#236 Double Interstital changes
         }
     }
 
@@ -756,7 +693,7 @@ public partial class GameManager : MonoBehaviour
         {
             // Every card is reset to the same back sprite so nothing from an earlier round stays
             // face-up.
-            fbicards[i].spriteName = "single_card";//24-03-2022_#171-Start
+            fbicards[i].spriteName = "single_card";
         }
     }
     #endregion
