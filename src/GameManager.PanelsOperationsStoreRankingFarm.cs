@@ -54,8 +54,7 @@ public partial class GameManager :  MonoBehaviour {
 					// AdMob is tried first. If it has nothing ready, an Audience Network
 					// interstitial is loaded, and if that fails Unity Ads and then ironSource are
 					// tried.
-					bool IsInterstitial = AdMob.isInterstitialReady ();
-					if (IsInterstitial == true) {
+					if (AdMob.isInterstitialReady ()) {
 						AdMob.displayInterstitial ();
 						adBufferTimer = 0;
 					} else {
@@ -135,8 +134,7 @@ public partial class GameManager :  MonoBehaviour {
 		if (PlayerPrefs.GetInt ("purchasednoads") == 0) {
 			// Same ad limit and network order as OperationsClick.
 			if (adBufferTimer > 120) {
-				bool IsInterstitial = AdMob.isInterstitialReady ();
-				if (IsInterstitial == true) {
+				if (AdMob.isInterstitialReady ()) {
 					AdMob.displayInterstitial ();
 					adBufferTimer = 0;
 				} else {

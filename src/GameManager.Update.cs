@@ -27,8 +27,7 @@ public partial class GameManager : MonoBehaviour {
 		{
                     // The AdMob interstitial is used when ready; otherwise showApplovin is the
                     // fallback.
-                    bool x = AdMob.isInterstitialReady();
-                    if (x)
+                    if (AdMob.isInterstitialReady())
                     {
                         AdMob.displayInterstitial();
 

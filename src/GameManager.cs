@@ -582,8 +582,7 @@ public partial class GameManager : MonoBehaviour
         if (PlayerPrefs.GetInt("didtutorialfinish") == 1)
         {
             // Double Interstital changes
-            bool tapjoyBool = Prime31.AdMob.isInterstitialReady();
-            if (tapjoyBool == true)
+            if (Prime31.AdMob.isInterstitialReady())
             {
                 Prime31.AdMob.displayInterstitial();
             }
