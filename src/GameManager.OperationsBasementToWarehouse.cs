@@ -289,8 +289,6 @@ public partial class GameManager : MonoBehaviour
             }
             BigInteger Capacity = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit11"));
             PlayerPrefs.SetString("totalcapacity", Capacity.ToString());
-            // Slot 11 and slot 12 share the same benefit step, 40000000000, though they feed
-            // different totals.
             BigInteger Benifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit11")) + BigInteger.Parse("40000000000");
             PlayerPrefs.SetString("operationsBenifit11", Benifit.ToString());
             OperationsBenifit[11].text = Calculations(PlayerPrefs.GetString("operationsBenifit11"));
@@ -356,7 +354,7 @@ public partial class GameManager : MonoBehaviour
             BigInteger Hrs = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit12"));
             PlayerPrefs.SetString("totalhrs", Hrs.ToString());
             commonlabeloperationvalues();
-            BigInteger Benifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit12")) + BigInteger.Parse("40000000000");
+            BigInteger Benifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit12")) + BigInteger.Parse("20000000000");
             PlayerPrefs.SetString("operationsBenifit12", Benifit.ToString());
             OperationsBenifit[12].text = Calculations(PlayerPrefs.GetString("operationsBenifit12"));
             BigInteger Price = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice12")) * BigInteger.Parse("2");

@@ -330,6 +330,8 @@ public partial class GameManager : MonoBehaviour {
 				// example, a base of 1000 at 20 % gives 200.
 				tempmynumber37 = System.Numerics.BigInteger.Multiply (System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")), System.Numerics.BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue0").ToString ()));
 				mytatalreputmumber = System.Numerics.BigInteger.Divide (tempmynumber37, System.Numerics.BigInteger.Parse ("100"));}
+			else
+			{mytatalreputmumber = System.Numerics.BigInteger.Zero;}
 
 			if (PlayerPrefs.GetInt ("magicmoneyperclicktwohours") == 1)
 			{

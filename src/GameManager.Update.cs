@@ -86,6 +86,10 @@ public partial class GameManager : MonoBehaviour {
                                 tempmynumber29 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("tatalreput")), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue0").ToString()));
                                 mytatalreputmumberone = BigInteger.Divide(tempmynumber29, BigInteger.Parse("100"));
                             }
+                            else
+                            {
+                                mytatalreputmumberone = BigInteger.Zero;
+                            }
                             //MagicPower
                             if (PlayerPrefs.GetInt("magicmoneyperclicktwohours") == 1)
                             {

@@ -15,13 +15,21 @@ public class EconomyTests
     {
         Host host = Started();
         PlayerPrefs.SetString("tatalreput", "1000");
+        PlayerPrefs.SetInt("tutorialHand", 1); // no tutorial step opens over the later taps
         host.Tap("WeedPacket");
         Assert.Equal("16000", Play.Pref("gamescore"));
+        PlayerPrefs.SetInt("bongBarValue0", 2);
+        PlayerPrefs.SetInt("bongPercentageValue0", 10);
+        host.Tap("WeedPacket");
+        Assert.Equal("17100", Play.Pref("gamescore"));
+        PlayerPrefs.SetInt("bongBarValue0", 0);
+        host.Tap("WeedPacket");
+        Assert.Equal("18100", Play.Pref("gamescore"));
         PlayerPrefs.SetString("territorytotal", "100");
         PlayerPrefs.SetInt("bongPercentageValue3", 10);
         host.Wait(1);
-        Assert.Equal("16110", Play.Pref("gamescore"));
-        Assert.Equal("$ 16,110", host.Show("gameScoreLabel"));
+        Assert.Equal("18210", Play.Pref("gamescore"));
+        Assert.Equal("$ 18,210", host.Show("gameScoreLabel"));
         Assert.Empty(Engine.Exceptions);
     }
 
@@ -135,6 +143,14 @@ public class EconomyTests
         Assert.Equal("800", Play.Pref("operationsBenifit0"));
         Assert.Equal("800", host.Show("OperationsPrice[0]"));
         Assert.Equal("$ 660/Hr", host.Show("farmTotalHours"));
+
+        PlayerPrefs.SetString("gamescore", "1000000000000");
+        host.Press("CottageStrawberryCoughClick");
+        Assert.Equal("80000000000", Play.Pref("operationsBenifit12"));
+        Assert.Equal("60000000660", Play.Pref("totalhrs"));
+        host.Press("CottageStrawberryCoughClick");
+        Assert.Equal("100000000000", Play.Pref("operationsBenifit12"));
+        Assert.Equal("140000000660", Play.Pref("totalhrs"));
     }
 
     [Fact]
