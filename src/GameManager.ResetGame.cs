@@ -316,8 +316,8 @@ public partial class GameManager : MonoBehaviour
         if (PlayerPrefs.GetInt("dontreset") == 0)
         {
 
-            // Custom button flags 0 through 20 inclusive, 21 keys.
-            for (int i = 0; i <= 20; i++)
+            // Custom button flags 0 through 28 inclusive, 29 keys, as Start seeds them.
+            for (int i = 0; i < 29; i++)
             {
                 PlayerPrefs.SetInt("tempCustBtn" + i, 0);
             }
@@ -348,6 +348,7 @@ public partial class GameManager : MonoBehaviour
             PlayerPrefs.SetInt("territoriesplustwopercent", 0);
             PlayerPrefs.SetInt("territoriesplustwopercentvalue", 0);
             PlayerPrefs.SetInt("totalspins", 0);
+            PlayerPrefs.SetInt("halfspins", 0);
             PlayerPrefs.SetInt("operationCapacitythree", 0);
             PlayerPrefs.SetInt("operationCapacitytwo", 0);
             PlayerPrefs.SetInt("operationCapacity", 0);
@@ -357,6 +358,7 @@ public partial class GameManager : MonoBehaviour
             PlayerPrefs.SetInt("operationperhourone", 0);
             PlayerPrefs.SetInt("operationperhour", 0);
             PlayerPrefs.SetInt("operationperhourzero", 0);
+            PlayerPrefs.SetInt("operationperhourvalue", 0);
             // The spinnumbercounts family, 21 keys, distinct from spinnumbercount above.
             for (int i = 0; i <= 20; i++)
             {

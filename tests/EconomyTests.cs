@@ -208,7 +208,14 @@ public class EconomyTests
         host.Press("CheatDeathClick");
         Assert.Equal("0", Play.Pref("totalbongs"));
 
+        PlayerPrefs.SetInt("totalspins", 1);
+        PlayerPrefs.SetInt("halfspins", 3);
+        PlayerPrefs.SetInt("operationperhourvalue", 25);
+        for (int i = 0; i < 29; i++) PlayerPrefs.SetInt("tempCustBtn" + i, 1);
         host.Press("restart35Click");
+        Assert.Equal("0", Play.Pref("halfspins"));
+        Assert.Equal("0", Play.Pref("operationperhourvalue"));
+        Assert.Equal("0", Play.Pref("tempCustBtn28"));
         Assert.Equal("1", Play.Pref("restart35Click"));
         Assert.Equal("10", Play.Pref("totalbongs"));
         Assert.Equal("2", Play.Pref("prestigelevel"));
@@ -222,6 +229,10 @@ public class EconomyTests
         host.Press("promtAtBongPopup");
         Assert.Equal("15", host.Show("bongsYouget"));
         Assert.Equal("active", host.Show("restartGameDactive"));
+        PlayerPrefs.SetString("levelindicate", "2293760000");
+        host.Wait(7);
+        Assert.Equal("8", host.Show("gameLevelLabel"));
+        Assert.Equal("active", host.Show("ClaimGift"));
         Assert.Empty(Engine.Exceptions);
     }
 }
