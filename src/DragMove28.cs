@@ -53,8 +53,8 @@ public class DragMove28 : MonoBehaviour
                 if (!GameManager.instance.EditMenu.activeSelf)
                 {
 
-                    // A drag can start on any clicked collider, not only this item, but only while
-                    // index 27 is the selected one.
+                    // Drag starts only on "movable28" itself while this part is selected, so a press
+                    // on any other collider is ignored.
                     if (GameManager.instance.tempmovableBool[27] && target1 == gameObject)
                     {
                         isMouseDrag = true;

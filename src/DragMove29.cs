@@ -53,8 +53,8 @@ public class DragMove29 : MonoBehaviour
                 if (!GameManager.instance.EditMenu.activeSelf)
                 {
 
-                    // A drag can start on any clicked collider, but only while index 28 is the
-                    // selected one.
+                    // Drag starts only on "movable29" itself while this part is selected, so a press
+                    // on any other collider is ignored.
                     if (GameManager.instance.tempmovableBool[28] && target1 == gameObject)
                     {
                         isMouseDrag = true;

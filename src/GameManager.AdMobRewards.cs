@@ -1137,8 +1137,8 @@ public partial class GameManager : MonoBehaviour
                 tempmynumber48 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("50"));
                 tempmynumber49 = BigInteger.Divide(tempmynumber48, BigInteger.Parse("100"));
                 redLabel.text = "Pay Penalty  " + Calculations(tempmynumber49.ToString());
-                greenLabel.text = "+25% $" + Calculations(tempmynumber49.ToString()); 
-                fbiclaimRewardlabel.text = "Claim 25% Bonus\n $ " + Calculations(tempmynumber49.ToString());
+                greenLabel.text = "+50% $" + Calculations(tempmynumber49.ToString()); 
+                fbiclaimRewardlabel.text = "Claim 50% Bonus\n $ " + Calculations(tempmynumber49.ToString());
                 wildcardLabel.text = "X " + PlayerPrefs.GetInt("wildcards");
                 PlayerPrefs.SetInt("trackfbi2", 1);
             }

@@ -271,7 +271,7 @@ public partial class GameManager : MonoBehaviour
                         deal2noauto.SetActive(true);
                         deal21noauto.SetActive(false);
                         deal22noauto.SetActive(true);
-                        deal22noauto.transform.localPosition = new Vector3(0, 170f, 0);
+                        deal22noauto.transform.localPosition = new Vector3(0, -170f, 0);
                         specialDealLabel.text = "Special Deal !";
                     }
 

@@ -1040,9 +1040,7 @@ public partial class GameManager :MonoBehaviour
 						deal2noauto.SetActive( true );
 						deal21noauto.SetActive( false );
 						deal22noauto.SetActive( true );
-						// This branch places the object at +170 on the y axis, while the matching
-						// branches use -170.
-						deal22noauto.transform.localPosition = new UnityEngine.Vector3( 0, 170, 0 );
+						deal22noauto.transform.localPosition = new UnityEngine.Vector3( 0, -170, 0 );
 						specialDealLabel.text = "Special Deal !";
 					}
 				}

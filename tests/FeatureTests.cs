@@ -100,6 +100,7 @@ public class FeatureTests
         host.Press("CommonFbiClicks", "2");
         host.Press("RewardfbiDoubleClick");
         Assert.Equal("fbiraid", Advertisement.shown[^1]);
+        Assert.Equal("+50% $500K", host.Show("greenLabel"));
         host.Press("fbicardGreenBtnclick");
         Assert.Equal("1500000", Play.Pref("gamescore"));
         Assert.Empty(Engine.Exceptions);
